@@ -1,0 +1,70 @@
+namespace Sydenor.CmsB2C.Dal
+{
+	public partial class B2C_LocationCode_GetListResult
+	{
+		
+		/// <summary>
+		/// One location row of the full list. Each property matches the column of the same name.
+		/// </summary>
+		private int _LocationCodeId;
+		
+		private string _LocationZipCode;
+
+		private string _LocationName;
+
+		public B2C_LocationCode_GetListResult()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LocationCodeId", DbType="Int NOT NULL")]
+		public int LocationCodeId
+		{
+			get
+			{
+				return this._LocationCodeId;
+			}
+			set
+			{
+				if ((this._LocationCodeId != value))
+				{
+					this._LocationCodeId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The zip code holds up to 8 non-Unicode characters and may be null. The name allows 50.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LocationZipCode", DbType="VarChar(8)")]
+		public string LocationZipCode
+		{
+			get
+			{
+				return this._LocationZipCode;
+			}
+			set
+			{
+				if ((this._LocationZipCode != value))
+				{
+					this._LocationZipCode = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LocationName", DbType="VarChar(50)")]
+		public string LocationName
+		{
+			get
+			{
+				return this._LocationName;
+			}
+			set
+			{
+				if ((this._LocationName != value))
+				{
+					this._LocationName = value;
+				}
+			}
+		}
+	}
+}

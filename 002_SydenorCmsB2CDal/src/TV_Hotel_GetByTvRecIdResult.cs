@@ -1,0 +1,980 @@
+namespace Sydenor.CmsB2C.Dal
+{
+    using System;
+    using System.Data.Linq;
+    using System.Data.Linq.Mapping;
+
+
+    /// <summary>
+    /// Receives one row from the hotel lookup procedure, with the hotel's codes, contacts, bank and
+    /// tax data, audit fields and localized name. Each public property is bound to a result column
+    /// by its Column attribute. The class holds no logic beyond plain field storage.
+    /// </summary>
+    public class TV_Hotel_GetByTvRecIdResult
+    {
+
+        /// <summary>
+        /// Each Column attribute names its backing field as a string in Storage. Renaming any of
+        /// these fields without updating that string breaks the mapping when rows are read.
+        /// </summary>
+        private int _HotelId;
+
+        private int _HotelTvRecId;
+
+        private string _HotelCode;
+
+        private string _HotelStatus;
+
+        private string _HotelType;
+
+        private string _HotelCategory;
+
+        private System.Nullable<int> _AirportDist;
+
+        private System.Nullable<int> _CenterDist;
+
+        private System.Nullable<int> _SeaDist;
+
+        private System.Nullable<System.DateTime> _CheckInDate;
+
+        private System.Nullable<System.DateTime> _CheckOutDate;
+
+        private string _PostAddress;
+
+        private System.Nullable<int> _LocationTvRecId;
+
+        private System.Nullable<int> _TransferLocationTvRecId;
+
+        private string _PostZip;
+
+        private string _InvAddress;
+
+        private string _Phone1;
+
+        private string _Phone2;
+
+        private string _Fax;
+
+        private string _FaxRes;
+
+        private string _Email;
+
+        private string _EmailRes;
+
+        private string _HomePage;
+
+        private string _ManagerName;
+
+        private string _Explanation;
+
+        private string _BossName;
+
+        private System.Nullable<short> _RoomCount;
+
+        private string _ContactName;
+
+        private string _AccContactName;
+
+        private string _Bank1;
+
+        private string _Bank1AccNo;
+
+        private string _Bank1Curr;
+
+        private string _Bank2;
+
+        private string _Bank2AccNo;
+
+        private string _Bank2Curr;
+
+        private string _TaxOffice;
+
+        private string _TaxAccNo;
+
+        private string _Curr;
+
+        private string _AccountNo1;
+
+        private string _AccountNo2;
+
+        private string _AccountNo3;
+
+        private System.Nullable<int> _CreateBy;
+
+        private System.Nullable<System.DateTime> _CreateDate;
+
+        private System.Nullable<int> _UpdateBy;
+
+        private System.Nullable<System.DateTime> _UpdateDate;
+
+        private int _HotelResId;
+
+        private System.Nullable<int> _HotelTvRecId1;
+
+        private string _HotelName;
+
+        private System.Nullable<int> _CultureId;
+
+        /// <summary>
+        /// LINQ to SQL needs a public parameterless constructor to create an instance for each row.
+        /// Keep it even though it is empty.
+        /// </summary>
+        public TV_Hotel_GetByTvRecIdResult()
+        {
+        }
+
+        /// <summary>
+        /// Because Storage is set, LINQ to SQL writes _HotelId directly when loading a row, and
+        /// this setter does not run. "NOT NULL" matches the non-nullable int. If the procedure ever
+        /// returns NULL here, materialization throws instead of yielding 0.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelId", DbType = "Int NOT NULL")]
+        public int HotelId
+        {
+            get
+            {
+                return this._HotelId;
+            }
+            set
+            {
+                // The check only skips assigning an equal value. The class raises no change
+                // notification, so it has no other effect.
+                if ((this._HotelId != value))
+                {
+                    this._HotelId = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Non-nullable like HotelId. A NULL in this column makes reading the row fail.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelTvRecId", DbType = "Int NOT NULL")]
+        public int HotelTvRecId
+        {
+            get
+            {
+                return this._HotelTvRecId;
+            }
+            set
+            {
+                if ((this._HotelTvRecId != value))
+                {
+                    this._HotelTvRecId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelCode", DbType = "NVarChar(50)")]
+        public string HotelCode
+        {
+            get
+            {
+                return this._HotelCode;
+            }
+            set
+            {
+                // String != compares content ordinally. "ABC" and "abc" count as different, while
+                // a new string with the same text is not assigned.
+                if ((this._HotelCode != value))
+                {
+                    this._HotelCode = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelStatus", DbType = "NVarChar(50)")]
+        public string HotelStatus
+        {
+            get
+            {
+                return this._HotelStatus;
+            }
+            set
+            {
+                if ((this._HotelStatus != value))
+                {
+                    this._HotelStatus = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelType", DbType = "NVarChar(50)")]
+        public string HotelType
+        {
+            get
+            {
+                return this._HotelType;
+            }
+            set
+            {
+                if ((this._HotelType != value))
+                {
+                    this._HotelType = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelCategory", DbType = "NVarChar(50)")]
+        public string HotelCategory
+        {
+            get
+            {
+                return this._HotelCategory;
+            }
+            set
+            {
+                if ((this._HotelCategory != value))
+                {
+                    this._HotelCategory = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Nullable because the column allows NULL. A missing distance comes back as null, not 0.
+        /// No unit is recorded here.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_AirportDist", DbType = "Int")]
+        public System.Nullable<int> AirportDist
+        {
+            get
+            {
+                return this._AirportDist;
+            }
+            set
+            {
+                // For int?, != is lifted. Two nulls are equal, and null versus 5 is unequal, so
+                // assigning null over a stored value does take effect.
+                if ((this._AirportDist != value))
+                {
+                    this._AirportDist = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_CenterDist", DbType = "Int")]
+        public System.Nullable<int> CenterDist
+        {
+            get
+            {
+                return this._CenterDist;
+            }
+            set
+            {
+                if ((this._CenterDist != value))
+                {
+                    this._CenterDist = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_SeaDist", DbType = "Int")]
+        public System.Nullable<int> SeaDist
+        {
+            get
+            {
+                return this._SeaDist;
+            }
+            set
+            {
+                if ((this._SeaDist != value))
+                {
+                    this._SeaDist = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The SQL DateTime type only holds values from the year 1753 onward, so a value read from
+        /// this column is never DateTime.MinValue.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_CheckInDate", DbType = "DateTime")]
+        public System.Nullable<System.DateTime> CheckInDate
+        {
+            get
+            {
+                return this._CheckInDate;
+            }
+            set
+            {
+                // DateTime equality compares ticks and ignores Kind. Assigning the same instant
+                // with a different Kind is skipped, and the old Kind stays.
+                if ((this._CheckInDate != value))
+                {
+                    this._CheckInDate = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_CheckOutDate", DbType = "DateTime")]
+        public System.Nullable<System.DateTime> CheckOutDate
+        {
+            get
+            {
+                return this._CheckOutDate;
+            }
+            set
+            {
+                if ((this._CheckOutDate != value))
+                {
+                    this._CheckOutDate = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_PostAddress", DbType = "NVarChar(250)")]
+        public string PostAddress
+        {
+            get
+            {
+                return this._PostAddress;
+            }
+            set
+            {
+                if ((this._PostAddress != value))
+                {
+                    this._PostAddress = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_LocationTvRecId", DbType = "Int")]
+        public System.Nullable<int> LocationTvRecId
+        {
+            get
+            {
+                return this._LocationTvRecId;
+            }
+            set
+            {
+                if ((this._LocationTvRecId != value))
+                {
+                    this._LocationTvRecId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_TransferLocationTvRecId", DbType = "Int")]
+        public System.Nullable<int> TransferLocationTvRecId
+        {
+            get
+            {
+                return this._TransferLocationTvRecId;
+            }
+            set
+            {
+                if ((this._TransferLocationTvRecId != value))
+                {
+                    this._TransferLocationTvRecId = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// VarChar is non-Unicode, unlike the NVarChar columns above. Characters outside the
+        /// column's code page do not survive storage, so such text cannot round-trip through this
+        /// field.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_PostZip", DbType = "VarChar(10)")]
+        public string PostZip
+        {
+            get
+            {
+                return this._PostZip;
+            }
+            set
+            {
+                if ((this._PostZip != value))
+                {
+                    this._PostZip = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Text columns cannot be compared with = in SQL Server, so they are excluded from LINQ to
+        /// SQL concurrency checks. Reading this result does not use that setting.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_InvAddress", DbType = "Text", UpdateCheck = UpdateCheck.Never)]
+        public string InvAddress
+        {
+            get
+            {
+                return this._InvAddress;
+            }
+            set
+            {
+                if ((this._InvAddress != value))
+                {
+                    this._InvAddress = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Phone1", DbType = "VarChar(50)")]
+        public string Phone1
+        {
+            get
+            {
+                return this._Phone1;
+            }
+            set
+            {
+                if ((this._Phone1 != value))
+                {
+                    this._Phone1 = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Phone1 and Phone2 are separate columns with no ordering between them. Either one may be
+        /// null while the other is set.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Phone2", DbType = "VarChar(50)")]
+        public string Phone2
+        {
+            get
+            {
+                return this._Phone2;
+            }
+            set
+            {
+                if ((this._Phone2 != value))
+                {
+                    this._Phone2 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Fax", DbType = "VarChar(20)")]
+        public string Fax
+        {
+            get
+            {
+                return this._Fax;
+            }
+            set
+            {
+                if ((this._Fax != value))
+                {
+                    this._Fax = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_FaxRes", DbType = "VarChar(20)")]
+        public string FaxRes
+        {
+            get
+            {
+                return this._FaxRes;
+            }
+            set
+            {
+                if ((this._FaxRes != value))
+                {
+                    this._FaxRes = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Email", DbType = "VarChar(100)")]
+        public string Email
+        {
+            get
+            {
+                return this._Email;
+            }
+            set
+            {
+                if ((this._Email != value))
+                {
+                    this._Email = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_EmailRes", DbType = "VarChar(100)")]
+        public string EmailRes
+        {
+            get
+            {
+                return this._EmailRes;
+            }
+            set
+            {
+                if ((this._EmailRes != value))
+                {
+                    this._EmailRes = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HomePage", DbType = "VarChar(100)")]
+        public string HomePage
+        {
+            get
+            {
+                return this._HomePage;
+            }
+            set
+            {
+                if ((this._HomePage != value))
+                {
+                    this._HomePage = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ManagerName", DbType = "VarChar(30)")]
+        public string ManagerName
+        {
+            get
+            {
+                return this._ManagerName;
+            }
+            set
+            {
+                if ((this._ManagerName != value))
+                {
+                    this._ManagerName = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Same reason as InvAddress: a Text column, kept out of equality-based update checks.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Explanation", DbType = "Text", UpdateCheck = UpdateCheck.Never)]
+        public string Explanation
+        {
+            get
+            {
+                return this._Explanation;
+            }
+            set
+            {
+                if ((this._Explanation != value))
+                {
+                    this._Explanation = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_BossName", DbType = "VarChar(30)")]
+        public string BossName
+        {
+            get
+            {
+                return this._BossName;
+            }
+            set
+            {
+                if ((this._BossName != value))
+                {
+                    this._BossName = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// SmallInt maps to short, so the value range is -32768 to 32767. Arithmetic that adds room
+        /// counts should widen to int first.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_RoomCount", DbType = "SmallInt")]
+        public System.Nullable<short> RoomCount
+        {
+            get
+            {
+                return this._RoomCount;
+            }
+            set
+            {
+                if ((this._RoomCount != value))
+                {
+                    this._RoomCount = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ContactName", DbType = "VarChar(30)")]
+        public string ContactName
+        {
+            get
+            {
+                return this._ContactName;
+            }
+            set
+            {
+                if ((this._ContactName != value))
+                {
+                    this._ContactName = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_AccContactName", DbType = "VarChar(30)")]
+        public string AccContactName
+        {
+            get
+            {
+                return this._AccContactName;
+            }
+            set
+            {
+                if ((this._AccContactName != value))
+                {
+                    this._AccContactName = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Bank1", DbType = "VarChar(50)")]
+        public string Bank1
+        {
+            get
+            {
+                return this._Bank1;
+            }
+            set
+            {
+                if ((this._Bank1 != value))
+                {
+                    this._Bank1 = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// DbType lengths such as VarChar(20) are not enforced by this class. A longer string
+        /// assigned in code is stored here as given and only fails or truncates if it is later
+        /// written to the database.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Bank1AccNo", DbType = "VarChar(20)")]
+        public string Bank1AccNo
+        {
+            get
+            {
+                return this._Bank1AccNo;
+            }
+            set
+            {
+                if ((this._Bank1AccNo != value))
+                {
+                    this._Bank1AccNo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Bank1Curr", DbType = "VarChar(5)")]
+        public string Bank1Curr
+        {
+            get
+            {
+                return this._Bank1Curr;
+            }
+            set
+            {
+                if ((this._Bank1Curr != value))
+                {
+                    this._Bank1Curr = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Bank2", DbType = "VarChar(50)")]
+        public string Bank2
+        {
+            get
+            {
+                return this._Bank2;
+            }
+            set
+            {
+                if ((this._Bank2 != value))
+                {
+                    this._Bank2 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Bank2AccNo", DbType = "VarChar(20)")]
+        public string Bank2AccNo
+        {
+            get
+            {
+                return this._Bank2AccNo;
+            }
+            set
+            {
+                if ((this._Bank2AccNo != value))
+                {
+                    this._Bank2AccNo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Bank2Curr", DbType = "VarChar(5)")]
+        public string Bank2Curr
+        {
+            get
+            {
+                return this._Bank2Curr;
+            }
+            set
+            {
+                if ((this._Bank2Curr != value))
+                {
+                    this._Bank2Curr = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_TaxOffice", DbType = "VarChar(30)")]
+        public string TaxOffice
+        {
+            get
+            {
+                return this._TaxOffice;
+            }
+            set
+            {
+                if ((this._TaxOffice != value))
+                {
+                    this._TaxOffice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_TaxAccNo", DbType = "VarChar(20)")]
+        public string TaxAccNo
+        {
+            get
+            {
+                return this._TaxAccNo;
+            }
+            set
+            {
+                if ((this._TaxAccNo != value))
+                {
+                    this._TaxAccNo = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Curr", DbType = "VarChar(5)")]
+        public string Curr
+        {
+            get
+            {
+                return this._Curr;
+            }
+            set
+            {
+                if ((this._Curr != value))
+                {
+                    this._Curr = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_AccountNo1", DbType = "VarChar(20)")]
+        public string AccountNo1
+        {
+            get
+            {
+                return this._AccountNo1;
+            }
+            set
+            {
+                if ((this._AccountNo1 != value))
+                {
+                    this._AccountNo1 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_AccountNo2", DbType = "VarChar(20)")]
+        public string AccountNo2
+        {
+            get
+            {
+                return this._AccountNo2;
+            }
+            set
+            {
+                if ((this._AccountNo2 != value))
+                {
+                    this._AccountNo2 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_AccountNo3", DbType = "VarChar(20)")]
+        public string AccountNo3
+        {
+            get
+            {
+                return this._AccountNo3;
+            }
+            set
+            {
+                if ((this._AccountNo3 != value))
+                {
+                    this._AccountNo3 = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// The audit fields are nullable, so rows without creator or update data read back as null.
+        /// UpdateBy and UpdateDate are filled independently and may disagree about whether an
+        /// update happened.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_CreateBy", DbType = "Int")]
+        public System.Nullable<int> CreateBy
+        {
+            get
+            {
+                return this._CreateBy;
+            }
+            set
+            {
+                if ((this._CreateBy != value))
+                {
+                    this._CreateBy = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_CreateDate", DbType = "DateTime")]
+        public System.Nullable<System.DateTime> CreateDate
+        {
+            get
+            {
+                return this._CreateDate;
+            }
+            set
+            {
+                if ((this._CreateDate != value))
+                {
+                    this._CreateDate = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_UpdateBy", DbType = "Int")]
+        public System.Nullable<int> UpdateBy
+        {
+            get
+            {
+                return this._UpdateBy;
+            }
+            set
+            {
+                if ((this._UpdateBy != value))
+                {
+                    this._UpdateBy = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_UpdateDate", DbType = "DateTime")]
+        public System.Nullable<System.DateTime> UpdateDate
+        {
+            get
+            {
+                return this._UpdateDate;
+            }
+            set
+            {
+                if ((this._UpdateDate != value))
+                {
+                    this._UpdateDate = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// HotelResId is declared NOT NULL. Every returned row must carry it, or reading fails as
+        /// with HotelId.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelResId", DbType = "Int NOT NULL")]
+        public int HotelResId
+        {
+            get
+            {
+                return this._HotelResId;
+            }
+            set
+            {
+                if ((this._HotelResId != value))
+                {
+                    this._HotelResId = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// This is a separate result column from HotelTvRecId and is read independently. Unlike
+        /// HotelTvRecId it is nullable, so code must not assume the two always hold the same value.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelTvRecId1", DbType = "Int")]
+        public System.Nullable<int> HotelTvRecId1
+        {
+            get
+            {
+                return this._HotelTvRecId1;
+            }
+            set
+            {
+                if ((this._HotelTvRecId1 != value))
+                {
+                    this._HotelTvRecId1 = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// HotelName is the localized name. Its culture is given by CultureId, which is nullable. A
+        /// row with a null CultureId still carries whatever name the procedure returned.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_HotelName", DbType = "NVarChar(50)")]
+        public string HotelName
+        {
+            get
+            {
+                return this._HotelName;
+            }
+            set
+            {
+                if ((this._HotelName != value))
+                {
+                    this._HotelName = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Null when the row carries no culture. Compare with .HasValue or against a nullable
+        /// value, because casting a null CultureId to int throws.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_CultureId", DbType = "Int")]
+        public System.Nullable<int> CultureId
+        {
+            get
+            {
+                return this._CultureId;
+            }
+            set
+            {
+                if ((this._CultureId != value))
+                {
+                    this._CultureId = value;
+                }
+            }
+        }
+    }
+}

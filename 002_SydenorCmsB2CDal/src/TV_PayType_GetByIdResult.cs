@@ -1,0 +1,738 @@
+namespace Sydenor.CmsB2C.Dal {
+    using System.Data.Linq.Mapping;
+    
+    
+    /// <summary>
+    /// One row of the payment-method lookup, filled by LINQ to SQL from the query's result set.
+    /// Each property binds to the result column of its own name, since no attribute gives a Name.
+    /// Renaming a property therefore detaches it from its column, and renaming a field breaks the
+    /// Storage string that points at it.
+    /// </summary>
+    public class TV_PayType_GetByIdResult {
+        
+        private int _PayTypeId;
+        
+        private System.Nullable<int> _PayTypeTvRecId;
+
+        private System.Nullable<int> _MarketTvRecId;
+        
+        private string _Code;
+        
+        private System.Nullable<short> _RateType;
+        
+        private System.Nullable<short> _ExChgDate;
+        
+        private string _Bank;
+        
+        private System.Nullable<char> _CanReceiptPrt;
+        
+        private System.Nullable<short> _PayCat;
+        
+        private System.Nullable<int> _OprBankID;
+        
+        private System.Nullable<System.DateTime> _PayBegDate;
+        
+        private System.Nullable<System.DateTime> _PayEndDate;
+        
+        private System.Nullable<System.DateTime> _ResBegDate;
+        
+        private System.Nullable<System.DateTime> _ResEndDate;
+        
+        private System.Nullable<short> _MinNight;
+        
+        private System.Nullable<short> _MaxNight;
+        
+        private System.Nullable<bool> _HasInstalment;
+        
+        private string _CreditCard;
+        
+        private System.Nullable<short> _InstalNumFrom;
+        
+        private System.Nullable<short> _InstalNumTo;
+        
+        private System.Nullable<decimal> _DiscountPer;
+        
+        private System.Nullable<decimal> _BankComPer;
+        
+        private System.Nullable<short> _PosType;
+        
+        private System.Nullable<System.DateTime> _EndofDay;
+        
+        private System.Nullable<short> _PeriodofInstalment;
+        
+        private string _SupDisCode;
+        
+        private System.Nullable<short> _ValorDay;
+        
+        private string _PayCur;
+        
+        private System.Nullable<decimal> _ResPayMinPer;
+        
+        private System.Nullable<char> _SD;
+        
+        private System.Nullable<bool> _AllowWIS;
+        
+        private System.Nullable<decimal> _ResPayMinVal;
+        
+        private string _PayPalAPIUserName;
+        
+        private string _PayPalAPIPwd;
+        
+        private string _PayPalAPISignature;
+        
+        private string _PayPalSecureMerchantId;
+        
+        private string _PayPalMerchantName;
+        
+        private System.Nullable<System.DateTime> _CreateDate;
+        
+        private System.Nullable<int> _CreateBy;
+        
+        private System.Nullable<System.DateTime> _UpdateDate;
+        
+        private System.Nullable<int> _UpdateBy;
+        
+        private int _PayTypeResId;
+        
+        private int _PayTypeTvRecId1;
+        
+        private string _PayTypeName;
+
+        private int _CultureId;
+        
+        /// <summary>
+        /// LINQ to SQL needs a parameterless constructor to create rows before it writes the mapped
+        /// fields.
+        /// </summary>
+        public TV_PayType_GetByIdResult() {
+        }
+        
+        /// <summary>
+        /// Storage makes LINQ to SQL write the private field directly when it builds a row. The
+        /// property setters, and the equality checks inside them, run only when code assigns a
+        /// property after the row is loaded.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayTypeId", DbType="Int NOT NULL")]
+        public int PayTypeId {
+            get {
+                return this._PayTypeId;
+            }
+            set {
+                // No change notification is raised, so this check only skips writing an identical
+                // value. For the nullable properties the lifted comparison treats two nulls as
+                // equal, so assigning null over null also leaves the field untouched.
+                if ((this._PayTypeId != value)) {
+                    this._PayTypeId = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayTypeTvRecId", DbType="Int")]
+        public System.Nullable<int> PayTypeTvRecId {
+            get {
+                return this._PayTypeTvRecId;
+            }
+            set {
+                if ((this._PayTypeTvRecId != value)) {
+                    this._PayTypeTvRecId = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Nullable, so a payment method row may carry no market id.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MarketTvRecId", DbType="Int")]
+        public System.Nullable<int> MarketTvRecId
+        {
+            get
+            {
+                return this._MarketTvRecId;
+            }
+            set
+            {
+                if ((this._MarketTvRecId != value))
+                {
+                    this._MarketTvRecId = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Short code of up to ten characters. Bank, CreditCard and SupDisCode share the same
+        /// limit.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="VarChar(10)")]
+        public string Code {
+            get {
+                return this._Code;
+            }
+            set {
+                if ((this._Code != value)) {
+                    this._Code = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RateType", DbType="SmallInt")]
+        public System.Nullable<short> RateType {
+            get {
+                return this._RateType;
+            }
+            set {
+                if ((this._RateType != value)) {
+                    this._RateType = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExChgDate", DbType="SmallInt")]
+        public System.Nullable<short> ExChgDate {
+            get {
+                return this._ExChgDate;
+            }
+            set {
+                if ((this._ExChgDate != value)) {
+                    this._ExChgDate = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Bank", DbType="VarChar(10)")]
+        public string Bank {
+            get {
+                return this._Bank;
+            }
+            set {
+                if ((this._Bank != value)) {
+                    this._Bank = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// A VarChar(1) column read into a single char. A null column gives a null char, not a
+        /// default character.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CanReceiptPrt", DbType="VarChar(1)")]
+        public System.Nullable<char> CanReceiptPrt {
+            get {
+                return this._CanReceiptPrt;
+            }
+            set {
+                if ((this._CanReceiptPrt != value)) {
+                    this._CanReceiptPrt = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayCat", DbType="SmallInt")]
+        public System.Nullable<short> PayCat {
+            get {
+                return this._PayCat;
+            }
+            set {
+                if ((this._PayCat != value)) {
+                    this._PayCat = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OprBankID", DbType="Int")]
+        public System.Nullable<int> OprBankID {
+            get {
+                return this._OprBankID;
+            }
+            set {
+                if ((this._OprBankID != value)) {
+                    this._OprBankID = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Each date in the PayBegDate/PayEndDate and ResBegDate/ResEndDate pairs is nullable on
+        /// its own. Readers must handle a pair with only one end set.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayBegDate", DbType="DateTime")]
+        public System.Nullable<System.DateTime> PayBegDate {
+            get {
+                return this._PayBegDate;
+            }
+            set {
+                if ((this._PayBegDate != value)) {
+                    this._PayBegDate = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayEndDate", DbType="DateTime")]
+        public System.Nullable<System.DateTime> PayEndDate {
+            get {
+                return this._PayEndDate;
+            }
+            set {
+                if ((this._PayEndDate != value)) {
+                    this._PayEndDate = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ResBegDate", DbType="DateTime")]
+        public System.Nullable<System.DateTime> ResBegDate {
+            get {
+                return this._ResBegDate;
+            }
+            set {
+                if ((this._ResBegDate != value)) {
+                    this._ResBegDate = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ResEndDate", DbType="DateTime")]
+        public System.Nullable<System.DateTime> ResEndDate {
+            get {
+                return this._ResEndDate;
+            }
+            set {
+                if ((this._ResEndDate != value)) {
+                    this._ResEndDate = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// MinNight and MaxNight are separate nullable bounds. Any range check needs to handle a
+        /// missing bound on either side.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MinNight", DbType="SmallInt")]
+        public System.Nullable<short> MinNight {
+            get {
+                return this._MinNight;
+            }
+            set {
+                if ((this._MinNight != value)) {
+                    this._MinNight = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MaxNight", DbType="SmallInt")]
+        public System.Nullable<short> MaxNight {
+            get {
+                return this._MaxNight;
+            }
+            set {
+                if ((this._MaxNight != value)) {
+                    this._MaxNight = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// A nullable bit, so it can be true, false or null. Treating null as false is a choice for
+        /// the caller.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HasInstalment", DbType="Bit")]
+        public System.Nullable<bool> HasInstalment {
+            get {
+                return this._HasInstalment;
+            }
+            set {
+                if ((this._HasInstalment != value)) {
+                    this._HasInstalment = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreditCard", DbType="VarChar(10)")]
+        public string CreditCard {
+            get {
+                return this._CreditCard;
+            }
+            set {
+                if ((this._CreditCard != value)) {
+                    this._CreditCard = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// InstalNumFrom and InstalNumTo form a range of instalment counts. Either may be null, and
+        /// they sit alongside the nullable HasInstalment flag.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InstalNumFrom", DbType="SmallInt")]
+        public System.Nullable<short> InstalNumFrom {
+            get {
+                return this._InstalNumFrom;
+            }
+            set {
+                if ((this._InstalNumFrom != value)) {
+                    this._InstalNumFrom = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InstalNumTo", DbType="SmallInt")]
+        public System.Nullable<short> InstalNumTo {
+            get {
+                return this._InstalNumTo;
+            }
+            set {
+                if ((this._InstalNumTo != value)) {
+                    this._InstalNumTo = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Nullable decimal. A null here is not the same as zero, so callers choose how to treat a
+        /// missing percentage.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPer", DbType="Decimal(0,0)")]
+        public System.Nullable<decimal> DiscountPer {
+            get {
+                return this._DiscountPer;
+            }
+            set {
+                if ((this._DiscountPer != value)) {
+                    this._DiscountPer = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankComPer", DbType="Decimal(0,0)")]
+        public System.Nullable<decimal> BankComPer {
+            get {
+                return this._BankComPer;
+            }
+            set {
+                if ((this._BankComPer != value)) {
+                    this._BankComPer = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosType", DbType="SmallInt")]
+        public System.Nullable<short> PosType {
+            get {
+                return this._PosType;
+            }
+            set {
+                if ((this._PosType != value)) {
+                    this._PosType = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Mapped as a full DateTime. Any time-of-day part comes back as stored in the column.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EndofDay", DbType="DateTime")]
+        public System.Nullable<System.DateTime> EndofDay {
+            get {
+                return this._EndofDay;
+            }
+            set {
+                if ((this._EndofDay != value)) {
+                    this._EndofDay = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PeriodofInstalment", DbType="SmallInt")]
+        public System.Nullable<short> PeriodofInstalment {
+            get {
+                return this._PeriodofInstalment;
+            }
+            set {
+                if ((this._PeriodofInstalment != value)) {
+                    this._PeriodofInstalment = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SupDisCode", DbType="VarChar(10)")]
+        public string SupDisCode {
+            get {
+                return this._SupDisCode;
+            }
+            set {
+                if ((this._SupDisCode != value)) {
+                    this._SupDisCode = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValorDay", DbType="SmallInt")]
+        public System.Nullable<short> ValorDay {
+            get {
+                return this._ValorDay;
+            }
+            set {
+                if ((this._ValorDay != value)) {
+                    this._ValorDay = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Currency code of up to five characters, stored as plain text.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayCur", DbType="VarChar(5)")]
+        public string PayCur {
+            get {
+                return this._PayCur;
+            }
+            set {
+                if ((this._PayCur != value)) {
+                    this._PayCur = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// ResPayMinPer and ResPayMinVal are held in separate columns, a percentage and a value.
+        /// Either or both may be null.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ResPayMinPer", DbType="Decimal(0,0)")]
+        public System.Nullable<decimal> ResPayMinPer {
+            get {
+                return this._ResPayMinPer;
+            }
+            set {
+                if ((this._ResPayMinPer != value)) {
+                    this._ResPayMinPer = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Same single-character mapping as CanReceiptPrt, and the same null handling.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SD", DbType="VarChar(1)")]
+        public System.Nullable<char> SD {
+            get {
+                return this._SD;
+            }
+            set {
+                if ((this._SD != value)) {
+                    this._SD = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AllowWIS", DbType="Bit")]
+        public System.Nullable<bool> AllowWIS {
+            get {
+                return this._AllowWIS;
+            }
+            set {
+                if ((this._AllowWIS != value)) {
+                    this._AllowWIS = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ResPayMinVal", DbType="Decimal(0,0)")]
+        public System.Nullable<decimal> ResPayMinVal {
+            get {
+                return this._ResPayMinVal;
+            }
+            set {
+                if ((this._ResPayMinVal != value)) {
+                    this._ResPayMinVal = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Account details for settling this method through PayPal. Values longer than the VarChar
+        /// sizes shown cannot be stored in the column.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayPalAPIUserName", DbType="VarChar(50)")]
+        public string PayPalAPIUserName {
+            get {
+                return this._PayPalAPIUserName;
+            }
+            set {
+                if ((this._PayPalAPIUserName != value)) {
+                    this._PayPalAPIUserName = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Sent together with PayPalAPIUserName and PayPalAPISignature as one set. The three come
+        /// from the same row.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayPalAPIPwd", DbType="VarChar(50)")]
+        public string PayPalAPIPwd {
+            get {
+                return this._PayPalAPIPwd;
+            }
+            set {
+                if ((this._PayPalAPIPwd != value)) {
+                    this._PayPalAPIPwd = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayPalAPISignature", DbType="VarChar(100)")]
+        public string PayPalAPISignature {
+            get {
+                return this._PayPalAPISignature;
+            }
+            set {
+                if ((this._PayPalAPISignature != value)) {
+                    this._PayPalAPISignature = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayPalSecureMerchantId", DbType="VarChar(50)")]
+        public string PayPalSecureMerchantId {
+            get {
+                return this._PayPalSecureMerchantId;
+            }
+            set {
+                if ((this._PayPalSecureMerchantId != value)) {
+                    this._PayPalSecureMerchantId = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayPalMerchantName", DbType="VarChar(50)")]
+        public string PayPalMerchantName {
+            get {
+                return this._PayPalMerchantName;
+            }
+            set {
+                if ((this._PayPalMerchantName != value)) {
+                    this._PayPalMerchantName = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Audit fields for creation and update. CreateBy and UpdateBy hold int ids, and every
+        /// audit field may be null.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateDate", DbType="DateTime")]
+        public System.Nullable<System.DateTime> CreateDate {
+            get {
+                return this._CreateDate;
+            }
+            set {
+                if ((this._CreateDate != value)) {
+                    this._CreateDate = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateBy", DbType="Int")]
+        public System.Nullable<int> CreateBy {
+            get {
+                return this._CreateBy;
+            }
+            set {
+                if ((this._CreateBy != value)) {
+                    this._CreateBy = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UpdateDate", DbType="DateTime")]
+        public System.Nullable<System.DateTime> UpdateDate {
+            get {
+                return this._UpdateDate;
+            }
+            set {
+                if ((this._UpdateDate != value)) {
+                    this._UpdateDate = value;
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UpdateBy", DbType="Int")]
+        public System.Nullable<int> UpdateBy {
+            get {
+                return this._UpdateBy;
+            }
+            set {
+                if ((this._UpdateBy != value)) {
+                    this._UpdateBy = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Plain int with no nullable wrapper, so loading depends on the column never being null.
+        /// The same holds for PayTypeId, PayTypeTvRecId1 and CultureId.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayTypeResId", DbType="Int NOT NULL")]
+        public int PayTypeResId {
+            get {
+                return this._PayTypeResId;
+            }
+            set {
+                if ((this._PayTypeResId != value)) {
+                    this._PayTypeResId = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// A separate column from PayTypeTvRecId. That one is nullable, while this one is declared
+        /// NOT NULL and held in a plain int, so the two values are read independently.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayTypeTvRecId1", DbType="Int NOT NULL")]
+        public int PayTypeTvRecId1 {
+            get {
+                return this._PayTypeTvRecId1;
+            }
+            set {
+                if ((this._PayTypeTvRecId1 != value)) {
+                    this._PayTypeTvRecId1 = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        /// The only Unicode text column here, holding the name in the language given by CultureId.
+        /// The other text columns are VarChar.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayTypeName", DbType="NVarChar(100)")]
+        public string PayTypeName {
+            get {
+                return this._PayTypeName;
+            }
+            set {
+                if ((this._PayTypeName != value)) {
+                    this._PayTypeName = value;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Identifies the language of PayTypeName. The row carries a single name, so one row is
+        /// returned per culture of the lookup.
+        /// </summary>
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CultureId", DbType="Int NOT NULL")]
+        public int CultureId
+        {
+            get
+            {
+                return this._CultureId;
+            }
+            set
+            {
+                if ((this._CultureId != value))
+                {
+                    this._CultureId = value;
+                }
+            }
+        }
+    }
+}

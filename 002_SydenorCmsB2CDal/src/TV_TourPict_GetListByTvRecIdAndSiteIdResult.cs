@@ -1,0 +1,204 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Data;
+using System.Linq.Expressions;
+
+namespace Sydenor.CmsB2C.Dal
+{
+	/// <summary>
+	///TV_TourPict_GetListByTvRecIdAndSiteIdResult
+	/// </summary>
+	public class TV_TourPict_GetListByTvRecIdAndSiteIdResult
+	{
+        /// <summary>
+        /// Row shape for one query result. The parameterless constructor is what LINQ to SQL uses
+        /// to create each row.
+        /// </summary>
+        public TV_TourPict_GetListByTvRecIdAndSiteIdResult() { }
+		
+		#region Properties
+		private int _TourPictId;
+		/// <summary>
+		/// Storage names the backing field that LINQ to SQL writes. Renaming _TourPictId alone
+		/// breaks the mapping at run time.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TourPictId", DbType="Int NOT NULL")]
+		public int TourPictId
+		{
+			get
+			{
+				return this._TourPictId;
+			}
+			set
+			{
+				if ((this._TourPictId != value)) 
+				{
+				this._TourPictId = value;
+				} 
+			}
+		}
+
+		private int _TourPictTvRecId;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TourPictTvRecId", DbType="Int NOT NULL")]
+		public int TourPictTvRecId
+		{
+			get
+			{
+				return this._TourPictTvRecId;
+			}
+			set
+			{
+				if ((this._TourPictTvRecId != value)) 
+				{
+				this._TourPictTvRecId = value;
+				} 
+			}
+		}
+
+		private int _HolpackTvRecId;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HolpackTvRecId", DbType="Int NOT NULL")]
+		public int HolpackTvRecId
+		{
+			get
+			{
+				return this._HolpackTvRecId;
+			}
+			set
+			{
+				if ((this._HolpackTvRecId != value)) 
+				{
+				this._HolpackTvRecId = value;
+				} 
+			}
+		}
+
+		private System.Nullable<short> _DispNo;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DispNo", DbType="SmallInt")]
+		public System.Nullable<short> DispNo
+		{
+			get
+			{
+				return this._DispNo;
+			}
+			set
+			{
+				if ((this._DispNo != value)) 
+				{
+				this._DispNo = value;
+				} 
+			}
+		}
+
+		/// <summary>
+		/// Status may be true, false or null. Code reading .Value must handle the null case first.
+		/// </summary>
+		private System.Nullable<bool> _Status;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Status", DbType="Bit")]
+		public System.Nullable<bool> Status
+		{
+			get
+			{
+				return this._Status;
+			}
+			set
+			{
+				if ((this._Status != value)) 
+				{
+				this._Status = value;
+				} 
+			}
+		}
+
+		private System.Nullable<int> _CreateBy;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateBy", DbType="Int")]
+		public System.Nullable<int> CreateBy
+		{
+			get
+			{
+				return this._CreateBy;
+			}
+			set
+			{
+				if ((this._CreateBy != value)) 
+				{
+				this._CreateBy = value;
+				} 
+			}
+		}
+
+		private System.Nullable<DateTime> _CreateDate;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateDate", DbType="DateTime")]
+		public System.Nullable<DateTime> CreateDate
+		{
+			get
+			{
+				return this._CreateDate;
+			}
+			set
+			{
+				if ((this._CreateDate != value)) 
+				{
+				this._CreateDate = value;
+				} 
+			}
+		}
+
+		private System.Nullable<int> _UpdateBy;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UpdateBy", DbType="Int")]
+		public System.Nullable<int> UpdateBy
+		{
+			get
+			{
+				return this._UpdateBy;
+			}
+			set
+			{
+				if ((this._UpdateBy != value)) 
+				{
+				this._UpdateBy = value;
+				} 
+			}
+		}
+
+		private System.Nullable<DateTime> _UpdateDate;
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UpdateDate", DbType="DateTime")]
+		public System.Nullable<DateTime> UpdateDate
+		{
+			get
+			{
+				return this._UpdateDate;
+			}
+			set
+			{
+				if ((this._UpdateDate != value)) 
+				{
+				this._UpdateDate = value;
+				} 
+			}
+		}
+
+		private System.Nullable<int> _SiteId;
+		/// <summary>
+		/// SiteId is null when the column is NULL. An == comparison with an int site number is then
+		/// false, not an error.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SiteId", DbType="Int")]
+		public System.Nullable<int> SiteId
+		{
+			get
+			{
+				return this._SiteId;
+			}
+			set
+			{
+				if ((this._SiteId != value)) 
+				{
+				this._SiteId = value;
+				} 
+			}
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,17 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+
+namespace Sydenor.CmsB2C.Bo.Properties
+{
+    [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+    internal sealed class Settings : ApplicationSettingsBase
+    {
+        private static Settings defaultInstance =
+            ((Settings)(SettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+    }
+}
