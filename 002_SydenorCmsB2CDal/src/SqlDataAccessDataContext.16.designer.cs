@@ -9,7 +9,6 @@ namespace Sydenor.CmsB2C.Dal
 	using System.Linq.Expressions;
 	using System;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="DEMOCMS")]
 	public partial class SqlDataAccessDataContext : System.Data.Linq.DataContext
 	{
 		[global::System.Data.Linq.Mapping.FunctionAttribute(Name="dbo.TV_HotelPres_UpdById")]

@@ -7,7 +7,6 @@ namespace Sydenor.CmsB2C.Dal
 	using System.Linq.Expressions;
 	using System;
 	
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="DEMOCMS")]
 	public partial class SqlDataAccessDataContext : System.Data.Linq.DataContext
 	{
 

@@ -9,7 +9,6 @@ namespace Sydenor.CmsB2C.Dal
 	using System.Linq.Expressions;
 	using System;
 
-	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="DEMOCMS")]
 	public partial class SqlDataAccessDataContext : global::System.Data.Linq.DataContext
 	{
 		/// <summary>

@@ -1,0 +1,6 @@
+namespace Sydenor.CmsB2C.Dal
+{
+	public partial class Admin_DataSourceGroup_GetByIdResult
+	{
+	}
+}

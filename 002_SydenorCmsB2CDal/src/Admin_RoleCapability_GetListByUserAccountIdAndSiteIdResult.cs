@@ -1,0 +1,6 @@
+namespace Sydenor.CmsB2C.Dal
+{
+	public partial class Admin_RoleCapability_GetListByUserAccountIdAndSiteIdResult
+	{
+	}
+}
