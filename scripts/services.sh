@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Starts (start) or stops (stop) what the tests and the example need: MariaDB in a private data folder
 # with a fresh DEMOCMS database loaded from 002_SydenorCmsB2CDal/sql/, and the SQL Server stand-in on 127.0.0.1.
-# Installs Mono and MariaDB first where they are missing. Settings: the variables below.
+# Installs Mono and MariaDB first where they are missing. Settings: the variables below (SYDENOR_SQL: the schema
+# files to load, all of sql/ by default).
 set -euo pipefail
 root=$(cd "$(dirname "$0")/.." && pwd)
 run=${SYDENOR_RUN:-/tmp/sydenor-run}
@@ -29,14 +30,14 @@ start() {
     --collation-server=utf8mb4_general_ci --log-error="$run/mysqld.err" >/dev/null 2>&1 &
   for _ in $(seq 60); do mariadb --socket="$sock" -e 'select 1' >/dev/null 2>&1 && break; sleep 0.5; done
   mariadb --socket="$sock" -e 'CREATE DATABASE DEMOCMS'
-  for f in "$root"/002_SydenorCmsB2CDal/sql/*.sql; do
+  for f in ${SYDENOR_SQL:-"$root"/002_SydenorCmsB2CDal/sql/*.sql}; do
     [ -e "$f" ] || continue
     mariadb --socket="$sock" DEMOCMS <"$f" || { echo "loading $f failed" >&2; exit 1; }
   done
   if [ -d "$root/stubs/SqlServer" ]; then
-    dotnet build -nologo -v q "$root/stubs/SqlServer" -o "$run/standin" >"$run/standin-build.log" 2>&1 \
+    dotnet build -nologo -v q "$root/stubs/SqlServer" --artifacts-path "$run/art" >"$run/standin-build.log" 2>&1 \
       || { cat "$run/standin-build.log"; exit 1; }
-    dotnet "$run/standin/SqlServerStandIn.dll" --port "$tds_port" \
+    dotnet "$run/art/bin/SqlServerStandIn/debug/SqlServerStandIn.dll" --port "$tds_port" \
       --mariadb "Server=$sock;Protocol=Unix;User ID=root" >"$run/standin.log" 2>&1 &
     echo $! >"$run/standin.pid"
     for _ in $(seq 60); do (exec 3<>/dev/tcp/127.0.0.1/$tds_port) 2>/dev/null && break; sleep 0.5; done

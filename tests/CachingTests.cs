@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Threading;
+using System.Web;
 using Sydenor.Caching;
 using Xunit;
 
@@ -27,6 +30,55 @@ namespace Sydenor.Tests
 
             CommonCaching.ClearCache();
             Assert.Null(CommonCaching.GetFromCacheByCode("o4-object"));
+        }
+    
+        /// <summary>
+        /// The web server cache, as a web application configured with EnterpriseLibraryActive false runs it: hosted by
+        /// ASP.NET in a site folder of its own with that web.config, inside a request.
+        /// </summary>
+        [Fact]
+        public void WebServerCacheWritesReadsExpiresRemovesAndClears()
+        {
+            string site = Path.Combine(Path.GetTempPath(), "o4-site-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(site);
+            File.WriteAllText(Path.Combine(site, "web.config"), File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
+                .Replace("key=\"EnterpriseLibraryActive\" value=\"true\"", "key=\"EnterpriseLibraryActive\" value=\"false\""));
+            Directory.CreateDirectory(Path.Combine(site, "bin"));
+            foreach (string dll in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+                File.Copy(dll, Path.Combine(site, "bin", Path.GetFileName(dll)));
+            try
+            {
+                var host = (WebSite)System.Web.Hosting.ApplicationHost.CreateApplicationHost(typeof(WebSite), "/", site);
+                host.Run();
+            }
+            finally
+            {
+                Directory.Delete(site, true);
+            }
+        }
+
+        public class WebSite : MarshalByRefObject
+        {
+            public void Run()
+            {
+                HttpContext.Current = new HttpContext(new System.Web.Hosting.SimpleWorkerRequest("default.aspx", "", TextWriter.Null));
+                CommonCaching.Write2Cache("o4-text", "text");
+                CommonCaching.Write2Cache("o4-short", "soon gone", 0.01);
+                Assert.Equal("text", CommonCaching.GetFromCacheByCode("o4-text"));
+                Assert.Equal("text", HttpRuntime.Cache.Get("o4-text"));
+                Assert.Equal("soon gone", CommonCaching.GetFromCacheByCode("o4-short"));
+
+                Thread.Sleep(900);
+                Assert.Null(CommonCaching.GetFromCacheByCode("o4-short"));
+
+                CommonCaching.Write2Cache("o4-object", 42);
+                CommonCaching.Remove("o4-text");
+                Assert.Null(CommonCaching.GetFromCacheByCode("o4-text"));
+                Assert.Equal(42, CommonCaching.GetFromCacheByCode("o4-object"));
+
+                CommonCaching.ClearCache();
+                Assert.Null(CommonCaching.GetFromCacheByCode("o4-object"));
+            }
         }
     }
 }
