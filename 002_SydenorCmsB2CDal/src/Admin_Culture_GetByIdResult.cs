@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_Culture_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_Culture_GetByIdResult {
+		
+		public Admin_Culture_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_DataSourceGroup_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_DataSourceGroup_GetListResult {
+		
+		public Admin_DataSourceGroup_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_DataSource_GetByGroupCodeResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_DataSource_GetByGroupCodeResult {
+		
+		public Admin_DataSource_GetByGroupCodeResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_DataSource_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_DataSource_GetByIdResult {
+		
+		public Admin_DataSource_GetByIdResult() {
+		}
 	}
 }

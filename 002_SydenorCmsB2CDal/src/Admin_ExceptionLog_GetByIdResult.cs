@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_ExceptionLog_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_ExceptionLog_GetByIdResult {
+		
+		public Admin_ExceptionLog_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_ExceptionLog_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_ExceptionLog_GetListResult {
+		
+		public Admin_ExceptionLog_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_Lexicon_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_Lexicon_GetByIdResult {
+		
+		public Admin_Lexicon_GetByIdResult() {
+		}
 	}
 }

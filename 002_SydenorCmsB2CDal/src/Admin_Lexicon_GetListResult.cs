@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_Lexicon_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_Lexicon_GetListResult {
+		
+		public Admin_Lexicon_GetListResult() {
+		}
 	}
 }

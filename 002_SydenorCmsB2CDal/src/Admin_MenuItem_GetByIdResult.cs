@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_MenuItem_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_MenuItem_GetByIdResult {
+		
+		public Admin_MenuItem_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_MenuItem_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_MenuItem_GetListResult {
+		
+		public Admin_MenuItem_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_Module_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_Module_GetByIdResult {
+		
+		public Admin_Module_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_Module_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_Module_GetListResult {
+		
+		public Admin_Module_GetListResult() {
+		}
 	}
 }

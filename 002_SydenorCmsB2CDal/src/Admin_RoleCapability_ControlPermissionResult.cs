@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_RoleCapability_ControlPermissionResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_RoleCapability_ControlPermissionResult {
+		
+		public Admin_RoleCapability_ControlPermissionResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_RoleCapability_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_RoleCapability_GetByIdResult {
+		
+		public Admin_RoleCapability_GetByIdResult() {
+		}
 	}
 }

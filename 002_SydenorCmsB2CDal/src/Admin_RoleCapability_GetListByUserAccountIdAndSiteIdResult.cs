@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_RoleCapability_GetListByUserAccountIdAndSiteIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_RoleCapability_GetListByUserAccountIdAndSiteIdResult {
+		
+		public Admin_RoleCapability_GetListByUserAccountIdAndSiteIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_RoleUserAccount_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_RoleUserAccount_GetByIdResult {
+		
+		public Admin_RoleUserAccount_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_UserAccount_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_UserAccount_GetByIdResult {
+		
+		public Admin_UserAccount_GetByIdResult() {
+		}
 	}
 }

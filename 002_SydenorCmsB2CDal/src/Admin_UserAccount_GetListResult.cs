@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_UserAccount_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_UserAccount_GetListResult {
+		
+		public Admin_UserAccount_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Admin_UserAccount_GetUserAccountIdByEmailResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Admin_UserAccount_GetUserAccountIdByEmailResult {
+		
+		public Admin_UserAccount_GetUserAccountIdByEmailResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_Airport_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_Airport_GetByIdResult {
+		
+		public Amadeus_Airport_GetByIdResult() {
+		}
 	}
 }

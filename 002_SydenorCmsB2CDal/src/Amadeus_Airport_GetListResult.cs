@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_Airport_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_Airport_GetListResult {
+		
+		public Amadeus_Airport_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_City_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_City_GetByIdResult {
+		
+		public Amadeus_City_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_City_GetListWithDefaultCultureResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_City_GetListWithDefaultCultureResult {
+		
+		public Amadeus_City_GetListWithDefaultCultureResult() {
+		}
 	}
 }

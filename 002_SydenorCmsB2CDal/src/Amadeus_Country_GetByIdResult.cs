@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_Country_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_Country_GetByIdResult {
+		
+		public Amadeus_Country_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_Country_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_Country_GetListResult {
+		
+		public Amadeus_Country_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_PnrInfo_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_PnrInfo_GetByIdResult {
+		
+		public Amadeus_PnrInfo_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_PnrInfo_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_PnrInfo_GetListResult {
+		
+		public Amadeus_PnrInfo_GetListResult() {
+		}
 	}
 }

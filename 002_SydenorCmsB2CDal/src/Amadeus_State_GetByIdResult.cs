@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class Amadeus_State_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class Amadeus_State_GetByIdResult {
+		
+		public Amadeus_State_GetByIdResult() {
+		}
 	}
 }

@@ -17,12 +17,6 @@ namespace Sydenor.CmsB2C.Dal
 		
 		private string _CultureCode;
 		
-		private string _CultureInfo;
-		
-		private string _CultureName;
-		
-		private System.Nullable<int> _LangCode;
-		
 		private EntitySet<TV_Location_Re> _TV_Location_Res;
 		
 		public B2C_Culture()
@@ -62,60 +56,6 @@ namespace Sydenor.CmsB2C.Dal
 					this.SendPropertyChanging();
 					this._CultureCode = value;
 					this.SendPropertyChanged("CultureCode");
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CultureInfo", DbType="NVarChar(50)")]
-		public string CultureInfo
-		{
-			get
-			{
-				return this._CultureInfo;
-			}
-			set
-			{
-				if ((this._CultureInfo != value))
-				{
-					this.SendPropertyChanging();
-					this._CultureInfo = value;
-					this.SendPropertyChanged("CultureInfo");
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CultureName", DbType="NVarChar(50)")]
-		public string CultureName
-		{
-			get
-			{
-				return this._CultureName;
-			}
-			set
-			{
-				if ((this._CultureName != value))
-				{
-					this.SendPropertyChanging();
-					this._CultureName = value;
-					this.SendPropertyChanged("CultureName");
-				}
-			}
-		}
-		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LangCode", DbType="Int")]
-		public System.Nullable<int> LangCode
-		{
-			get
-			{
-				return this._LangCode;
-			}
-			set
-			{
-				if ((this._LangCode != value))
-				{
-					this.SendPropertyChanging();
-					this._LangCode = value;
-					this.SendPropertyChanged("LangCode");
 				}
 			}
 		}

@@ -7,6 +7,9 @@ namespace Sydenor.CmsB2C.Dal
 	using System.ComponentModel;
 	using System;
 
+	/// <summary>
+	/// A form may back at most one survey, whose key is this form's Id.
+	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.B2C_CustomForm")]
 	public partial class B2C_CustomForm : INotifyPropertyChanging, INotifyPropertyChanged
 	{

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class B2C_DocumentFile_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class B2C_DocumentFile_GetByIdResult {
+		
+		public B2C_DocumentFile_GetByIdResult() {
+		}
 	}
 }

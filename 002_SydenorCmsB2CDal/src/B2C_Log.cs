@@ -7,6 +7,10 @@ namespace Sydenor.CmsB2C.Dal
 	using System.ComponentModel;
 	using System;
 
+	/// <summary>
+	/// One page view. UserId is the site member's SiteMemberId and stays null for a visitor
+	/// who is not signed in.
+	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.B2C_Log")]
 	public partial class B2C_Log : INotifyPropertyChanging, INotifyPropertyChanged
 	{

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class B2C_Market_GetBySiteIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class B2C_Market_GetBySiteIdResult {
+		
+		public B2C_Market_GetBySiteIdResult() {
+		}
 	}
 }

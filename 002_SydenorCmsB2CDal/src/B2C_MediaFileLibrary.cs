@@ -1,6 +1,60 @@
 namespace Sydenor.CmsB2C.Dal
 {
-	public partial class B2C_MediaFileLibrary
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+	using System;
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.B2C_MediaFileLibrary")]
+	public partial class B2C_MediaFileLibrary : INotifyPropertyChanging, INotifyPropertyChanged
 	{
+		
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _MediaFileLibraryId;
+		
+		public B2C_MediaFileLibrary()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MediaFileLibraryId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int MediaFileLibraryId
+		{
+			get
+			{
+				return this._MediaFileLibraryId;
+			}
+			set
+			{
+				if ((this._MediaFileLibraryId != value))
+				{
+					this.SendPropertyChanging();
+					this._MediaFileLibraryId = value;
+					this.SendPropertyChanged("MediaFileLibraryId");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class B2C_MediaFileLibrary_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class B2C_MediaFileLibrary_GetListResult {
+		
+		public B2C_MediaFileLibrary_GetListResult() {
+		}
 	}
 }

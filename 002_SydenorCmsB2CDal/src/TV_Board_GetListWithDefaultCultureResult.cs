@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Board_GetListWithDefaultCultureResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Board_GetListWithDefaultCultureResult {
+		
+		public TV_Board_GetListWithDefaultCultureResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_CharterFlightDays_GetByExistsLocationAndRecIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_CharterFlightDays_GetByExistsLocationAndRecIdResult {
+		
+		public TV_CharterFlightDays_GetByExistsLocationAndRecIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_CharterFlightDays_GetByFromToDateAndNightsResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_CharterFlightDays_GetByFromToDateAndNightsResult {
+		
+		public TV_CharterFlightDays_GetByFromToDateAndNightsResult() {
+		}
 	}
 }

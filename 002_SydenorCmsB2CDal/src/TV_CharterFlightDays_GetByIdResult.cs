@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_CharterFlightDays_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_CharterFlightDays_GetByIdResult {
+		
+		public TV_CharterFlightDays_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_CharterFlightDays_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_CharterFlightDays_GetListResult {
+		
+		public TV_CharterFlightDays_GetListResult() {
+		}
 	}
 }

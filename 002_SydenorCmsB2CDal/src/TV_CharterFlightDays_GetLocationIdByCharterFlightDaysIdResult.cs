@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_CharterFlightDays_GetLocationIdByCharterFlightDaysIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_CharterFlightDays_GetLocationIdByCharterFlightDaysIdResult {
+		
+		public TV_CharterFlightDays_GetLocationIdByCharterFlightDaysIdResult() {
+		}
 	}
 }

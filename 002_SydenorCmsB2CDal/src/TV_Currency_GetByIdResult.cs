@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Currency_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Currency_GetByIdResult {
+		
+		public TV_Currency_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Currency_GetByTvRecIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Currency_GetByTvRecIdResult {
+		
+		public TV_Currency_GetByTvRecIdResult() {
+		}
 	}
 }

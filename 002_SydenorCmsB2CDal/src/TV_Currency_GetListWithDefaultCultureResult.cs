@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Currency_GetListWithDefaultCultureResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Currency_GetListWithDefaultCultureResult {
+		
+		public TV_Currency_GetListWithDefaultCultureResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Customer_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Customer_GetByIdResult {
+		
+		public TV_Customer_GetByIdResult() {
+		}
 	}
 }

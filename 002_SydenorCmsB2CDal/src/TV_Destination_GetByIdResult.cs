@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Destination_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Destination_GetByIdResult {
+		
+		public TV_Destination_GetByIdResult() {
+		}
 	}
 }

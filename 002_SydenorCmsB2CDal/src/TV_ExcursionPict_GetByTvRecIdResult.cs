@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_ExcursionPict_GetByTvRecIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_ExcursionPict_GetByTvRecIdResult {
+		
+		public TV_ExcursionPict_GetByTvRecIdResult() {
+		}
 	}
 }

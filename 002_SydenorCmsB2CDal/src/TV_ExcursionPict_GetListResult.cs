@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_ExcursionPict_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_ExcursionPict_GetListResult {
+		
+		public TV_ExcursionPict_GetListResult() {
+		}
 	}
 }

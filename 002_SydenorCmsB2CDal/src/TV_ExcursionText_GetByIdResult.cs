@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_ExcursionText_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_ExcursionText_GetByIdResult {
+		
+		public TV_ExcursionText_GetByIdResult() {
+		}
 	}
 }

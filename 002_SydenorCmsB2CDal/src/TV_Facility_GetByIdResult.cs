@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Facility_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Facility_GetByIdResult {
+		
+		public TV_Facility_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_HolPackTourPlan_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_HolPackTourPlan_GetByIdResult {
+		
+		public TV_HolPackTourPlan_GetByIdResult() {
+		}
 	}
 }

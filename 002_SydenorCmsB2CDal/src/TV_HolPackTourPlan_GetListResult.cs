@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_HolPackTourPlan_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_HolPackTourPlan_GetListResult {
+		
+		public TV_HolPackTourPlan_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_HotelHandicap_GetListWithDefaultCultureResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_HotelHandicap_GetListWithDefaultCultureResult {
+		
+		public TV_HotelHandicap_GetListWithDefaultCultureResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_HotelPict_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_HotelPict_GetByIdResult {
+		
+		public TV_HotelPict_GetByIdResult() {
+		}
 	}
 }

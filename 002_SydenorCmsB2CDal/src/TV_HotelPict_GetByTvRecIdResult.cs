@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_HotelPict_GetByTvRecIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_HotelPict_GetByTvRecIdResult {
+		
+		public TV_HotelPict_GetByTvRecIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_ResMemberInfo_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_ResMemberInfo_GetByIdResult {
+		
+		public TV_ResMemberInfo_GetByIdResult() {
+		}
 	}
 }

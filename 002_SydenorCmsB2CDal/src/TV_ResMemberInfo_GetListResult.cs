@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_ResMemberInfo_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_ResMemberInfo_GetListResult {
+		
+		public TV_ResMemberInfo_GetListResult() {
+		}
 	}
 }

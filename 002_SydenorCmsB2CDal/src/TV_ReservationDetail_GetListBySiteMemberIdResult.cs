@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_ReservationDetail_GetListBySiteMemberIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_ReservationDetail_GetListBySiteMemberIdResult {
+		
+		public TV_ReservationDetail_GetListBySiteMemberIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_ReservationDetail_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_ReservationDetail_GetListResult {
+		
+		public TV_ReservationDetail_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Rotator_GetByTvRecIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Rotator_GetByTvRecIdResult {
+		
+		public TV_Rotator_GetByTvRecIdResult() {
+		}
 	}
 }

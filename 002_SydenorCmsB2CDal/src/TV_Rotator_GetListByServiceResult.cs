@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_Rotator_GetListByServiceResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_Rotator_GetListByServiceResult {
+		
+		public TV_Rotator_GetListByServiceResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_TourFacility_GetListResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_TourFacility_GetListResult {
+		
+		public TV_TourFacility_GetListResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_TourGenFacility_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_TourGenFacility_GetByIdResult {
+		
+		public TV_TourGenFacility_GetByIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_TourGenFacility_GetByTvRecIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_TourGenFacility_GetByTvRecIdResult {
+		
+		public TV_TourGenFacility_GetByTvRecIdResult() {
+		}
 	}
 }

@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_TourTextCategory_GetByIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_TourTextCategory_GetByIdResult {
+		
+		public TV_TourTextCategory_GetByIdResult() {
+		}
 	}
 }

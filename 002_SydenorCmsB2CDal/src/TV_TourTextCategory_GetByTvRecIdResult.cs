@@ -1,6 +1,9 @@
-namespace Sydenor.CmsB2C.Dal
-{
-	public partial class TV_TourTextCategory_GetByTvRecIdResult
-	{
+namespace Sydenor.CmsB2C.Dal {
+	
+	
+	public partial class TV_TourTextCategory_GetByTvRecIdResult {
+		
+		public TV_TourTextCategory_GetByTvRecIdResult() {
+		}
 	}
 }
