@@ -8,6 +8,7 @@ using Xunit;
 namespace Sydenor.Tests
 {
     /// <summary>O4: CommonCaching through the Enterprise Library cache (EnterpriseLibraryActive is true in App.config).</summary>
+    [Collection("CommonCaching")]
     public class CachingTests
     {
         [Fact]

@@ -51,6 +51,7 @@ namespace Sydenor.Tests
             Assert.Equal("SaveTheOrder", lex.CreateLexiconCode("save the order!"));
             Assert.Equal("PriceIncludesTaxes", lex.CreateLexiconCode("Price (includes taxes):\n"));
             Assert.Equal("EmailAddress", lex.CreateLexiconCode("e-mail address"));
+            Assert.Equal("Booknow", lex.CreateLexiconCode("book&nbsp;now"));
             Assert.Equal(100, lex.CreateLexiconCode(new string('a', 100)).Length);
             Assert.Equal(95, lex.CreateLexiconCode(new string('a', 101)).Length);
         }

@@ -106,7 +106,7 @@ namespace Sydenor.Localization
         public string CreateLexiconCode(string lexicon)
         {
             // Removes the listed punctuation, line feeds and literal &nbsp; before title-casing.
-            string s = Regex.Replace(lexicon, @"[@\,\.\?\~\#\*\:\@\+\-\&\^\'\%\“\(\)\[\]\'\/\\\\$\®\”\'\•\©\;\=\·\!]|\n|&nbsp;", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+            string s = Regex.Replace(lexicon, @"&nbsp;|[@\,\.\?\~\#\*\:\@\+\-\&\^\'\%\“\(\)\[\]\'\/\\\\$\®\”\'\•\©\;\=\·\!]|\n", "", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 
             System.Globalization.CultureInfo cultureInfo = new CultureInfo("EN");
             TextInfo textInfo = cultureInfo.TextInfo;

@@ -47,7 +47,7 @@ namespace Sydenor.CmsB2C.Bal.Admin
 
                     if (moduleCode != null)
                     {
-                        admLog = admLog.Where(a => a.ModuleCode.ToString(System.Globalization.CultureInfo.InvariantCulture) == moduleCode && a.UserId == userId);
+                        admLog = admLog.Where(a => a.ModuleCode == moduleCode && a.UserId == userId);
                     }
                 }
 
