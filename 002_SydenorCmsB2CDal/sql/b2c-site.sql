@@ -756,6 +756,18 @@ BEGIN
   ORDER BY ms.MetaSettingsId;
 END$$
 
+-- The tours of a pack type (HolpackManagerCustom.getTourNameByPackTypeId); no culture is given, so each tour comes
+-- with its name in its lowest CultureId.
+CREATE PROCEDURE B2C_MetaSettings_GetTourByPackTypeId(IN PackTypeId INT)
+BEGIN
+  SELECT r.HolpackName, m.HolpackTvRecId AS HolPackTvRecId, m.PackTypeId, r.HolpackTvRecId AS HolPackTvRecId1
+  FROM TV_Holpack m
+  JOIN TV_Holpack_Res r ON r.HolpackTvRecId = m.HolpackTvRecId
+    AND r.CultureId = (SELECT MIN(x.CultureId) FROM TV_Holpack_Res x WHERE x.HolpackTvRecId = m.HolpackTvRecId)
+  WHERE m.PackTypeId = PackTypeId
+  ORDER BY r.HolpackName, m.HolpackId;
+END$$
+
 -- ---------------------------------------------------------------------------------------------------
 -- B2C_IntegrationCompany (read only)
 -- ---------------------------------------------------------------------------------------------------
