@@ -27,7 +27,7 @@ start() {
   mariadb-install-db --user=root --datadir="$run/data" --auth-root-authentication-method=socket >"$run/install.log" 2>&1
   mariadbd --user=root --datadir="$run/data" --socket="$sock" --port="$db_port" --bind-address=127.0.0.1 \
     --pid-file="$run/mysqld.pid" --tmpdir="$run/tmp" --lower-case-table-names=1 --character-set-server=utf8mb4 \
-    --collation-server=utf8mb4_general_ci --log-error="$run/mysqld.err" >/dev/null 2>&1 &
+    --collation-server=utf8mb4_uca1400_as_ci --log-error="$run/mysqld.err" >/dev/null 2>&1 &
   for _ in $(seq 60); do mariadb --socket="$sock" -e 'select 1' >/dev/null 2>&1 && break; sleep 0.5; done
   mariadb --socket="$sock" -e 'CREATE DATABASE DEMOCMS'
   for f in ${SYDENOR_SQL:-"$root"/002_SydenorCmsB2CDal/sql/*.sql}; do

@@ -316,6 +316,11 @@ namespace Sydenor.Tests
             Assert.Contains(parameter.GetDataSourceGroupList(), g => g.GroupCode == cities);
             Assert.Equal(6, parameter.GetMaxOrderIndex(cities));
 
+            // Editing a value's parent moves it to the new parent and keeps its id.
+            int nowhereId = parameter.GetDataSourceListByGroupCode(cities).Single(d => d.Code == "XYZ").DataSourceId.Value;
+            Assert.Equal(nowhereId, parameter.SaveDataSource(new DataSource { DataSourceId = nowhereId, GroupCode = cities, Value = "Nowhere", ParentCode = "TR" }));
+            Assert.Equal("Turkey " + countries, parameter.GetDataSourceByGroupCode(cities).Single(d => d.DataSourceId == nowhereId).ParentValue);
+
             // Saving with an id changes the value in place; an unknown id changes nothing.
             Assert.Equal(turkeyId, parameter.SaveDataSource(new DataSource { DataSourceId = turkeyId, GroupCode = countries, Value = "Türkiye " + countries, ParentCode = "" }));
             Assert.Equal("TR", parameter.GetDataSourceByValue("Türkiye " + countries).Code);

@@ -103,6 +103,9 @@ namespace Sydenor.Tests
             Assert.Equal(page, HtmlContentManagerCustom.GetByName(title + "-de", 0).HtmlContentId);
             Assert.Null(HtmlContentManagerCustom.GetByName(title, de));
             Assert.Equal(title + "-de", HtmlContentManagerCustom.GetByContentTitle(title, de, en).HtmlContentTitle);
+            Assert.Equal(site, HtmlContentDataContextCustom.GetById(page).SiteId);
+            Assert.Equal(title + "-de", HtmlContentDataContextCustom.GetBySiteId(page, site, de).HtmlContentTitle);
+            Assert.Null(HtmlContentDataContextCustom.GetBySiteId(page, site + 1, de));
 
             Assert.Equal(de, HtmlContentManagerCustom.GetActiveContentByHtmlContentUrl(site, url, de, en).CultureId);
             Assert.Equal(page, HtmlContentManagerCustom.GetActiveContentByHtmlContentUrl(null, urlDe, de, en).HtmlContentId);
@@ -283,8 +286,8 @@ namespace Sydenor.Tests
             GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(gallery, "c.jpg", 1), NewImage(gallery, "d.jpg", 2) });
             Assert.Equal(new[] { "c.jpg", "d.jpg" }, Paths(gallery, en, en));
 
-            // The second insert fails (the path is longer than its column): the delete and the first insert are undone.
-            GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(gallery, "e.jpg", 1), NewImage(gallery, new string('f', 150), 2) });
+            // The second insert fails (an item without a gallery): the delete and the first insert are undone.
+            GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(gallery, "e.jpg", 1), NewImage(null, "f.jpg", 2) });
             Assert.Equal(new[] { "c.jpg", "d.jpg" }, Paths(gallery, en, en));
             // An item without a gallery fails before anything is deleted.
             GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(null, "g.jpg", 1) });
@@ -468,10 +471,16 @@ namespace Sydenor.Tests
             Assert.Equal(new int?[] { country, second }, ReferenceCountryManagerCustom.GetListByReferenceId(reference).Select(c => c.CountryId));
             ReferenceCountryManager.DelById(link);
             Assert.Equal(new int?[] { country }, ReferenceCountryManagerCustom.GetListByReferenceId(reference).Select(c => c.CountryId));
+            ReferenceCountryManager.UpdById(new ReferenceCountry { ReferenceId = reference, CountryId = second });
+            Assert.Equal(new int?[] { second }, ReferenceCountryManagerCustom.GetListByReferenceId(reference).Select(c => c.CountryId));
             ReferenceProductManager.Insert(new ReferenceProduct { ReferenceId = reference, ProductId = flight });
             int productLink = ReferenceProductManager.Insert(new ReferenceProduct { ReferenceId = reference, ProductId = hotel });
             Assert.Equal(new int?[] { flight, hotel }, ReferenceProductManagerCustom.GetListByReferenceId(reference).Select(p => p.ProductId));
             Assert.Equal(hotel, ReferenceProductManager.GetById(productLink).ProductId);
+            ReferenceProductManager.Insert(new ReferenceProduct { ReferenceId = other, ProductId = flight });
+            ReferenceProductManager.UpdById(new ReferenceProduct { ReferenceId = other, ProductId = hotel });
+            Assert.Equal(new int?[] { hotel }, ReferenceProductManagerCustom.GetListByReferenceId(other).Select(p => p.ProductId));
+            Assert.Equal(new int?[] { flight, hotel }, ReferenceProductManagerCustom.GetListByReferenceId(reference).Select(p => p.ProductId));
 
             Reference renamed = ReferenceManager.GetById(reference);
             renamed.CompanyName = company + "-2";
@@ -483,6 +492,22 @@ namespace Sydenor.Tests
             Assert.Equal(hotels + "-2", ReferenceItemManagerCustom.GetAllData().First(i => i.Id == hotelItem).ProductName);
             ReferenceItemManager.DelById(hotelItem);
             Assert.Equal(new int?[] { flightItem }, ReferenceItemManagerCustom.GetListByReferenceId(reference).Select(i => i.Id));
+        }
+
+        [Fact]
+        public void B7_CountriesAreInsertedRenamedListedAndDeleted()
+        {
+            string name = Code("country");
+            int country = CountryDataContext.Insert(new Country { Name = name });
+            Assert.Equal(name, CountryDataContext.GetById(country).Name);
+            CountryDataContext.UpdById(new Country { CountryId = country, Name = name + "-2" });
+            Assert.Equal(name + "-2", CountryDataContext.GetList().Single(c => c.CountryId == country).Name);
+            Assert.Contains(CountryDataContext.GetDataSet().Tables[0].Rows.Cast<DataRow>(), r => Convert.ToInt32(r["CountryId"]) == country);
+
+            int item = ReferenceItemManager.Insert(new ReferenceItem { ReferenceId = Key(), CountryId = country, CreateBy = 1, CreateDate = DateTime.Today });
+            Assert.Equal(name + "-2", ReferenceItemManagerCustom.GetAllData().Single(i => i.Id == item).CountryName);
+            CountryDataContext.DelById(country);
+            Assert.Null(CountryDataContext.GetById(country));
         }
 
         [Fact]
@@ -540,15 +565,15 @@ namespace Sydenor.Tests
         /// <summary>The web application's side of B9, in the application domain that ApplicationHost sets up for it.</summary>
         public class SharingHost : MarshalByRefObject
         {
-            /// <summary>Serves one request for hotel.aspx?id=5, in which the page shares itself: gives the status, the
-            /// redirect and the page's address.</summary>
+            /// <summary>Serves one request for hotel.aspx?hotelId=12&amp;cultureId=1, in which the page shares itself: gives
+            /// the status, the redirect and the page's address, URL-encoded.</summary>
             public string[] Share(int choice)
             {
-                HttpContext.Current = new HttpContext(new SimpleWorkerRequest("hotel.aspx", "id=5", new StringWriter()));
+                HttpContext.Current = new HttpContext(new SimpleWorkerRequest("hotel.aspx", "hotelId=12&cultureId=1", new StringWriter()));
                 try { FaceTwitSharer.Sharer(choice); }
                 catch (ThreadAbortException) { Thread.ResetAbort(); }
                 HttpResponse response = HttpContext.Current.Response;
-                return new[] { response.StatusCode.ToString(), response.RedirectLocation, HttpContext.Current.Request.Url.ToString() };
+                return new[] { response.StatusCode.ToString(), response.RedirectLocation, HttpUtility.UrlEncode(HttpContext.Current.Request.Url.ToString()) };
             }
         }
 
@@ -568,7 +593,7 @@ namespace Sydenor.Tests
                 for (int choice = 0; choice < 3; choice++)
                 {
                     string[] shared = host.Share(choice);
-                    Assert.EndsWith("/hotel.aspx?id=5", shared[2]);
+                    Assert.EndsWith("%2fhotel.aspx%3fhotelId%3d12%26cultureId%3d1", shared[2]);
                     Assert.Equal(new[] { "302", sites[choice] + shared[2] }, shared.Take(2));
                 }
                 Assert.Equal(new[] { "200", null }, host.Share(3).Take(2));

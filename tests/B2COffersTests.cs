@@ -55,8 +55,15 @@ namespace Sydenor.Tests
             Assert.Equal("Food", RateItemManagement.GetListByRateIdAndIsActive(hotel.RateId, true).Single().Title);
             Assert.Equal(hotel.RateId, RateItemManagement.GetRateId(items[0].RateItemId));
 
-            int resultId = RateResultManagement.Save(new RateResult { HotelId = site, HolidayBeginDate = DateTime.Today, HolidayNight = 7, Adult = 2, Child = 1, CreateDate = DateTime.Today });
-            Assert.Equal(7, RateResultManagement.GetById(resultId).HolidayNight);
+            var result = new RateResult { HotelId = site, HolidayBeginDate = DateTime.Today, HolidayNight = 7, Adult = 2, Child = 1, CreateDate = DateTime.Today };
+            int resultId = RateResultManagement.Save(result);
+            int laterId = RateResultManagement.Save(new RateResult { HotelId = site, HolidayBeginDate = DateTime.Today, HolidayNight = 3, Adult = 1, Child = 0, CreateDate = DateTime.Today });
+            // Saving an existing result returns its own id, not the newest row's.
+            result.RateResultId = resultId;
+            result.HolidayNight = 8;
+            Assert.Equal(resultId, RateResultManagement.Save(result));
+            Assert.Equal(8, RateResultManagement.GetById(resultId).HolidayNight);
+            RateResultManagement.DelById(laterId);
 
             foreach (RateItem item in items)
                 RateItemValueManagement.Save(new RateItemValue { RateItemId = item.RateItemId, RateResultId = resultId, Value = item.Title + "=5" });
@@ -166,6 +173,7 @@ namespace Sydenor.Tests
             form.Items.Add(Question(Code("b"), 5));
             int formId = CustomFormManagement.Save(form);
             int allSitesId = CustomFormManagement.Save(new CustomForm { Name = "Everywhere", FormType = type, SiteId = null });
+            int otherSiteId = CustomFormManagement.Save(new CustomForm { Name = "Elsewhere", FormType = type, SiteId = site + 1 });
 
             Assert.Equal(new[] { formId }, CustomFormManagement.GetFormList(type, site, false).Select(f => f.Id));
             Assert.Equal(new[] { formId, allSitesId }, CustomFormManagement.GetFormList(type, site, true).Select(f => f.Id).OrderBy(i => i));
@@ -197,6 +205,7 @@ namespace Sydenor.Tests
             Assert.Null(CustomFormManagement.GetFormItem(items[1].Id));
             CustomFormManagement.FormGroupDelete(formId);
             CustomFormManagement.FormGroupDelete(allSitesId);
+            CustomFormManagement.FormGroupDelete(otherSiteId);
             Assert.Empty(CustomFormManagement.GetFormList(type, site, true));
             Assert.Empty(CustomFormManagement.GetItems(formId));
         }

@@ -492,5 +492,26 @@ namespace Sydenor.Tests
             Assert.Null(SiteMemberManager.GetById(id));
             Assert.Null(SiteMemberManagerCustom.GetByEmail(mail, null));
         }
+
+        [Fact]
+        public void PasswordThatDiffersInCaseSignsInButOneThatDiffersInAnAccentDoesNot()
+        {
+            var siteId = NewSite();
+            var mail = Code() + "@example.com";
+            var id = SiteMemberManager.Insert(Member(siteId, mail, "Gizli-1"));
+
+            Assert.Equal(id, SiteMemberManagerCustom.GetByEmailAndPassword(mail, "gizli-1", siteId).SiteMemberId);
+            Assert.Null(SiteMemberManagerCustom.GetByEmailAndPassword(mail, "Gizlí-1", siteId));
+        }
+
+        [Fact]
+        public void CityLongerThanItsParameterIsStoredCutToTheParameterLength()
+        {
+            var member = Member(NewSite(), Code() + "@example.com", "pw");
+            member.SiteMemberAddrCity = "Llanfairpwllgwyngyllgogerychwyrndrobwllllantysiliogogogoch";
+            var id = SiteMemberManager.Insert(member);
+
+            Assert.Equal("Llanfairpwllgwyngyllgogerychwy", SiteMemberManager.GetById(id).SiteMemberAddrCity);
+        }
     }
 }

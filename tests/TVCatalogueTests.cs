@@ -9,6 +9,7 @@ using System.Threading;
 using Sydenor.CmsB2C.Bal;
 using Sydenor.CmsB2C.Bal.TV;
 using Sydenor.CmsB2C.Bo.TV;
+using Sydenor.CmsB2C.Dal.TV;
 using Xunit;
 
 namespace Sydenor.Tests
@@ -274,6 +275,21 @@ namespace Sydenor.Tests
             int count = 0;
             Assert.Equal(new[] { Day.AddDays(8), Day.AddDays(15) }, CharterFlightDayManagerCustom.GetAllCharterFlightDay(dep, Day.AddDays(1), ref count).OrderBy(d => d));
             Assert.Equal(2, count);
+        }
+
+        /// <summary>No manager wraps these look-ups, so the test calls the data class as the web application does.</summary>
+        [Fact]
+        public void T9_CharterPeriodsAreFoundByDatesAndNightsAndTheirLocationsFillTheDropDown()
+        {
+            World w = NewWorld();
+            DateTime from = Day.AddMinutes(NewId()), to = from.AddDays(30);
+            int id = CharterFlightDaysManager.Insert(new CharterFlightDays { LocationId = w.Town, FromDate = from, ToDate = to, Nights = "7,14" });
+            CharterFlightDays found = CharterFlightDaysDataContextCustom.GetByFromToDateNights(from, to, "7,14");
+            Assert.Equal(new object[] { id, w.Town, from, to }, new object[] { found.CharterFlightDaysId, found.LocationId, found.FromDate, found.ToDate });
+            Assert.Null(CharterFlightDaysDataContextCustom.GetByFromToDateNights(from, to, "7"));
+
+            Assert.Equal(new[] { w.Town + " Belek" }, Rows(CharterFlightDaysDataContextCustom.LocationFillDropDown(), "LocationTvRecId", "LocationName")
+                .Where(r => r.StartsWith(w.Town + " ") || r.StartsWith(w.Arr + " ")));
         }
 
         [Fact]

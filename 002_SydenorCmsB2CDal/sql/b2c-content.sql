@@ -341,8 +341,8 @@ CREATE TABLE B2C_ServiceCompare (
 
 CREATE TABLE B2C_SuggestByEmail (
   Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  SenderEmail VARCHAR(40) NULL,
-  RecipentEmail VARCHAR(200) NULL,
+  SenderEmail VARCHAR(40) NOT NULL,
+  RecipentEmail VARCHAR(200) NOT NULL,
   Note VARCHAR(300) NULL,
   Module VARCHAR(40) NULL,
   ExternalCode1 VARCHAR(50) NULL,
@@ -451,6 +451,22 @@ BEGIN
   FROM B2C_HtmlContent c
   LEFT JOIN B2C_HtmlContent_Res r ON r.HtmlContentId = c.HtmlContentId AND r.CultureId = CultureId
   WHERE c.HtmlContentId = HtmlContentId AND (CultureId = 0 OR r.HtmlContentResId IS NOT NULL);
+END //
+
+CREATE PROCEDURE B2C_HtmlContent_GetByIdCustom(IN HtmlContentId INT)
+BEGIN
+  -- The content's shared fields, without a culture's text.
+  SELECT c.* FROM B2C_HtmlContent c WHERE c.HtmlContentId = HtmlContentId;
+END //
+
+CREATE PROCEDURE B2C_HtmlContent_GetBySiteId(IN HtmlContentId INT, IN CultureId INT, IN SiteId INT)
+BEGIN
+  -- The content in CultureId, only where it belongs to SiteId.
+  SELECT c.*, r.HtmlContentResId, r.HtmlContentTitle, r.HtmlContentSummary, r.HtmlContentKeywords, r.HtmlContentUrl,
+    r.HtmlContentData, r.CultureId
+  FROM B2C_HtmlContent c
+  JOIN B2C_HtmlContent_Res r ON r.HtmlContentId = c.HtmlContentId AND r.CultureId = CultureId
+  WHERE c.HtmlContentId = HtmlContentId AND c.SiteId = SiteId;
 END //
 
 CREATE PROCEDURE B2C_HtmlContent_GetByDefaultCultureId(IN HtmlContentId INT, IN CultureId INT, IN DefaultCultureId INT)
@@ -1390,9 +1406,8 @@ END //
 
 CREATE PROCEDURE B2C_ReferenceCountry_UpdById(IN CountryId INT, IN ReferenceId INT)
 BEGIN
-  -- The callers send no row id: the pair itself is the row, so nothing changes but the match.
-  UPDATE B2C_ReferenceCountry rc SET rc.CountryId = CountryId
-  WHERE rc.ReferenceId = ReferenceId AND rc.CountryId = CountryId;
+  -- The callers send no row id: the reference's country becomes CountryId.
+  UPDATE B2C_ReferenceCountry rc SET rc.CountryId = CountryId WHERE rc.ReferenceId = ReferenceId;
 END //
 
 CREATE PROCEDURE B2C_ReferenceCountry_DelById(IN ReferenceCountryId INT)
@@ -1423,9 +1438,8 @@ END //
 
 CREATE PROCEDURE B2C_ReferenceProduct_UpdById(IN ProductId INT, IN ReferenceId INT)
 BEGIN
-  -- The callers send no row id: the pair itself is the row, so nothing changes but the match.
-  UPDATE B2C_ReferenceProduct rp SET rp.ProductId = ProductId
-  WHERE rp.ReferenceId = ReferenceId AND rp.ProductId = ProductId;
+  -- The callers send no row id: the reference's product becomes ProductId.
+  UPDATE B2C_ReferenceProduct rp SET rp.ProductId = ProductId WHERE rp.ReferenceId = ReferenceId;
 END //
 
 CREATE PROCEDURE B2C_ReferenceProduct_DelById(IN ReferenceProductId INT)
@@ -1476,6 +1490,32 @@ END //
 CREATE PROCEDURE B2C_Product_GetById(IN ProductId INT)
 BEGIN
   SELECT p.* FROM B2C_Product p WHERE p.ProductId = ProductId;
+END //
+
+CREATE PROCEDURE B2C_Country_Insert(IN Name VARCHAR(100), OUT ReturnValue INT)
+BEGIN
+  INSERT INTO B2C_Country (Name) VALUES (Name);
+  SET ReturnValue = LAST_INSERT_ID();
+END //
+
+CREATE PROCEDURE B2C_Country_UpdById(IN CountryId INT, IN Name VARCHAR(100))
+BEGIN
+  UPDATE B2C_Country c SET c.Name = Name WHERE c.CountryId = CountryId;
+END //
+
+CREATE PROCEDURE B2C_Country_DelById(IN CountryId INT)
+BEGIN
+  DELETE c FROM B2C_Country c WHERE c.CountryId = CountryId;
+END //
+
+CREATE PROCEDURE B2C_Country_GetList()
+BEGIN
+  SELECT c.* FROM B2C_Country c ORDER BY c.Name, c.CountryId;
+END //
+
+CREATE PROCEDURE B2C_Country_GetById(IN CountryId INT)
+BEGIN
+  SELECT c.* FROM B2C_Country c WHERE c.CountryId = CountryId;
 END //
 
 -- ---------------------------------------------------------------------------------------------

@@ -2522,6 +2522,23 @@ BEGIN
   WHERE m.CharterFlightDaysId = CharterFlightDaysId
   ORDER BY m.CharterFlightDaysId;
 END//
+CREATE PROCEDURE TV_CharterFlightDays_GetByFromToDateAndNights(
+  IN FromDate DATETIME(3), IN ToDate DATETIME(3), IN Nights VARCHAR(100))
+BEGIN
+  SELECT m.* FROM TV_CharterFlightDays m
+  WHERE m.FromDate = FromDate AND m.ToDate = ToDate AND m.Nights = Nights
+  ORDER BY m.CharterFlightDaysId;
+END//
+CREATE PROCEDURE TV_CharterFlightDays_GetByExistsLocationAndRecId()
+BEGIN
+  -- The locations that have charter periods (LocationId: the location's TvRecId), for a drop-down: the
+  -- TvRecId with the name in the location's first culture.
+  SELECT m.LocationTvRecId, (SELECT r.LocationName FROM TV_Location_Res r
+    WHERE r.LocationTvRecId = m.LocationTvRecId ORDER BY r.CultureId LIMIT 1) AS LocationName
+  FROM TV_Location m
+  WHERE EXISTS (SELECT 1 FROM TV_CharterFlightDays c WHERE c.LocationId = m.LocationTvRecId)
+  ORDER BY LocationName, m.LocationId;
+END//
 CREATE PROCEDURE TV_FlightSeatControl_Insert(
   IN SiteId INT, IN FlightNo VARCHAR(20), IN BeginDate DATETIME(3), IN EndDate DATETIME(3), IN Night INT,
   IN FakeSeat INT, IN UseRealSeat BOOLEAN, OUT ReturnValue INT)

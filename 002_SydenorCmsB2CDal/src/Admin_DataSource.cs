@@ -14,7 +14,7 @@ namespace Sydenor.CmsB2C.Dal
 	public partial class Admin_DataSource : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>
-		/// Row of dbo.Admin_DataSource, keyed by GroupCode, Code and ParentCode together.
+		/// Row of dbo.Admin_DataSource, keyed by GroupCode and Code together.
 		/// DataSourceId is database-generated but is not part of the key.
 		/// </summary>
 		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
@@ -200,9 +200,9 @@ namespace Sydenor.CmsB2C.Dal
 		}
 		
 		/// <summary>
-		/// Part of the key and NOT NULL, so every row needs a non-null value here.
+		/// NOT NULL, so every row needs a non-null value here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentCode", DbType="NVarChar(30) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParentCode", DbType="NVarChar(30) NOT NULL", CanBeNull=false)]
 		public string ParentCode
 		{
 			get

@@ -35,7 +35,7 @@ sealed class Session(TcpClient client, string mariadb)
     MySqlConnection db;
     bool inTransaction;
     long transactionId;
-    readonly Dictionary<string, List<(string Name, string Mode)>> procedures = new(StringComparer.OrdinalIgnoreCase);
+    readonly Dictionary<string, List<(string Name, string Mode, int? Length)>> procedures = new(StringComparer.OrdinalIgnoreCase);
 
     public void Run()
     {
@@ -303,7 +303,8 @@ sealed class Session(TcpClient client, string mariadb)
     /// <summary>
     /// Runs the MariaDB procedure of that name (cut to MariaDB's 64 characters). Arguments are matched to the procedure's
     /// parameters by name (SQL Server's name without @), or by position where the caller gave none; OUT and INOUT
-    /// parameters go through user variables, and the values come back into the caller's OUTPUT parameters.
+    /// parameters go through user variables, and the values come back into the caller's OUTPUT parameters. A string
+    /// argument longer than its char or varchar parameter is cut to the parameter's length, as SQL Server does.
     /// </summary>
     void Procedure(string name, List<(string Formal, Param Actual)> args, TdsWriter w)
     {
@@ -327,7 +328,8 @@ sealed class Session(TcpClient client, string mariadb)
         var outputs = new List<int>();
         for (int i = 0; i < formals.Count; i++)
         {
-            cmd.Parameters.AddWithValue("@a" + i, bound[i]?.Value ?? DBNull.Value);
+            var value = bound[i]?.Value is string s && s.Length > formals[i].Length ? s[..formals[i].Length.Value] : bound[i]?.Value;
+            cmd.Parameters.AddWithValue("@a" + i, value ?? DBNull.Value);
             if (formals[i].Mode == "IN") { call.Add("@a" + i); continue; }
             sql.Append($"SET @_o{i} = @a{i}; ");
             call.Add("@_o" + i);
@@ -343,22 +345,23 @@ sealed class Session(TcpClient client, string mariadb)
         for (int k = 0; k < outputs.Count; k++) bound[outputs[k]].Value = r.GetValue(k);
     }
 
-    List<(string Name, string Mode)> ProcedureParameters(string name)
+    List<(string Name, string Mode, int? Length)> ProcedureParameters(string name)
     {
         if (procedures.TryGetValue(name, out var known)) return known;
         using var cmd = new MySqlCommand(
-            "SELECT p.PARAMETER_NAME, p.PARAMETER_MODE FROM information_schema.ROUTINES r " +
+            "SELECT p.PARAMETER_NAME, p.PARAMETER_MODE, IF(p.DATA_TYPE IN ('char', 'varchar'), p.CHARACTER_MAXIMUM_LENGTH, NULL) " +
+            "FROM information_schema.ROUTINES r " +
             "LEFT JOIN information_schema.PARAMETERS p ON p.SPECIFIC_SCHEMA = r.ROUTINE_SCHEMA AND p.SPECIFIC_NAME = r.ROUTINE_NAME " +
             "AND p.ROUTINE_TYPE = 'PROCEDURE' AND p.ORDINAL_POSITION > 0 " +
             "WHERE r.ROUTINE_SCHEMA = DATABASE() AND r.ROUTINE_NAME = @name AND r.ROUTINE_TYPE = 'PROCEDURE' ORDER BY p.ORDINAL_POSITION", db);
         cmd.Parameters.AddWithValue("@name", name);
-        var list = new List<(string, string)>();
+        var list = new List<(string, string, int?)>();
         bool found = false;
         using (var r = cmd.ExecuteReader())
             while (r.Read())
             {
                 found = true;
-                if (!r.IsDBNull(0)) list.Add((r.GetString(0), r.GetString(1)));
+                if (!r.IsDBNull(0)) list.Add((r.GetString(0), r.GetString(1), r.IsDBNull(2) ? null : r.GetInt32(2)));
             }
         if (!found) throw new SqlError(2812, $"Could not find stored procedure '{name}'.");
         return procedures[name] = list;

@@ -23,7 +23,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                 // When get4AllSitesForm is true, forms with a null SiteId (all-sites forms) pass
                 // alongside the site's own forms.
                 var model = from cf in dc.B2C_CustomForms
-                            where (cf.SiteId == siteId || cf.SiteId.HasValue == !get4AllSitesForm)
+                            where (cf.SiteId == siteId || (get4AllSitesForm && !cf.SiteId.HasValue))
                             && cf.FormType == formType
                             select new CustomForm
                                        {

@@ -18,7 +18,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
         public static void Sharer(int faceOrTwitOrFeed)
         {
             #region FaceTwitSharer
-            string currentUrl = HttpContext.Current.Request.Url.ToString();
+            string currentUrl = HttpUtility.UrlEncode(HttpContext.Current.Request.Url.ToString());
             string[] facesUrlsArray = new string[3];
 
             // Array positions must match the values tested below: 0, 1 and 2.

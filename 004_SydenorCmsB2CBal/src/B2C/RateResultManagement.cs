@@ -71,9 +71,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                     context.B2C_RateResults.InsertOnSubmit(itm);
                 context.SubmitChanges();
 
-                // Returns the largest RateResultId in the whole table, not the id of the row just
-                // saved, for updates as well as inserts.
-                return context.B2C_RateResults.Max(aa => aa.RateResultId);
+                return itm.RateResultId;
             }
         }
 
