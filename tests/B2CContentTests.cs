@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Data.Common;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -286,11 +287,11 @@ namespace Sydenor.Tests
             GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(gallery, "c.jpg", 1), NewImage(gallery, "d.jpg", 2) });
             Assert.Equal(new[] { "c.jpg", "d.jpg" }, Paths(gallery, en, en));
 
-            // The second insert fails (an item without a gallery): the delete and the first insert are undone.
-            GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(gallery, "e.jpg", 1), NewImage(null, "f.jpg", 2) });
+            // The second insert fails (an item without a gallery): the delete and the first insert are undone and the caller hears of it.
+            Assert.ThrowsAny<DbException>(() => GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(gallery, "e.jpg", 1), NewImage(null, "f.jpg", 2) }));
             Assert.Equal(new[] { "c.jpg", "d.jpg" }, Paths(gallery, en, en));
             // An item without a gallery fails before anything is deleted.
-            GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(null, "g.jpg", 1) });
+            Assert.Throws<InvalidOperationException>(() => GalleryItemManagerCustom.DeleteRecordsAndInsertNewImages(new List<GalleryItem> { NewImage(null, "g.jpg", 1) }));
             Assert.Equal(new[] { "c.jpg", "d.jpg" }, Paths(gallery, en, en));
             Assert.Equal(new[] { "o.jpg" }, Paths(other, en, en));
 

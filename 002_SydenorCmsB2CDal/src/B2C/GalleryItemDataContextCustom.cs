@@ -140,6 +140,7 @@ namespace Sydenor.CmsB2C.Dal.B2C
                     // Any exception from the delete or an insert undoes every change made in this
                     // call.
                     transaction.Rollback();
+                    throw;
                 }
                 dbConnection.Close();
             }
