@@ -149,6 +149,8 @@ namespace Sydenor.Tests
 
             Assert.Equal(new[] { bEn, cEn }, Search("0", "1", key, "", 50, 1));
             Assert.Equal(new[] { aDe, bEn, cEn }, mine(Search("1", "2", key, "", int.MaxValue / 2, 1)));
+            // Excluding over all fields drops a row that holds the key in any one of them.
+            Assert.Equal(new[] { aDe }, mine(Search("0", "2", key, "", int.MaxValue / 2, 1)));
 
             Assert.Equal(new[] { bEn, cEn }, Search("0", "0", key, de.ToString(), 50, 1));
             Assert.Equal(new[] { bEn, cEn }, mine(Search("0", "0", "", de.ToString(), int.MaxValue / 2, 1)));

@@ -38,7 +38,7 @@ namespace Sydenor.CmsB2C.Dal.B2C
             else if (searchOperator == "1")
                 operatorString = "like @SearchKey + '%'";
             else if (searchOperator == "2")
-                operatorString = " not like '%' + @SearchKey + '%'";
+                operatorString = "like '%' + @SearchKey + '%'";
 
             // An empty key or an operator code other than "0", "1" or "2" drops the text filter
             // entirely. The @SearchKey parameter is then left off too, matching the SQL text.
@@ -46,7 +46,8 @@ namespace Sydenor.CmsB2C.Dal.B2C
             if (useSearchKey)
             {
                 // The always-false seed lets each field clause begin with " or ". If searchField
-                // matches none of "0" to "5", the group stays (1=2) and no row passes.
+                // matches none of "0" to "5", the group stays (1=2) and no row passes, or every
+                // row under operator "2".
                 searchCondition += " ( (1=2)  ";
 
                 // Field "0" ORs every column together. "1" to "5" each pick a single column.
@@ -66,6 +67,8 @@ namespace Sydenor.CmsB2C.Dal.B2C
                     
                 }
                 searchCondition += ")";
+                if (searchOperator == "2")
+                    searchCondition = " not " + searchCondition;
 
             }
             // This keeps only content with no _Res row in that culture. Combined with a text
