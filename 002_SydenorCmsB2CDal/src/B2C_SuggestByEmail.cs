@@ -31,10 +31,10 @@ namespace Sydenor.CmsB2C.Dal
 		}
 		
 		/// <summary>
-		/// The database generates this value and it is read back after every insert or update. It
-		/// is not mapped as the primary key.
+		/// The database generates this value and it is read back after every insert. It
+		/// is mapped as the primary key.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
