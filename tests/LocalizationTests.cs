@@ -74,6 +74,12 @@ namespace Sydenor.Tests
             Assert.Equal("Erste Zeilezweite Zeile", B2CLocalizationCaching.GetLexiconByCode(shopCode, "de"));
             Assert.Equal("Store", AdminLocalizationCaching.GetLexiconByCode(code, "en"));
             Assert.Equal("Sichern", new LocalizationBusiness().GetLexiconByCode(code, "de", 'A'));
+            // One code with an admin text and a shop text: each cache keeps its own.
+            string both = NewCode();
+            LexiconManagerCustom.SaveLexicon(both, "de", "Verwaltung", 'A');
+            LexiconManagerCustom.SaveLexicon(both, "de", "Laden", 'S');
+            Assert.Equal("Verwaltung", AdminLocalizationCaching.GetLexiconByCode(both, "de"));
+            Assert.Equal("Laden", B2CLocalizationCaching.GetLexiconByCode(both, "de"));
 
             Assert.Equal("", AdminLocalizationCaching.GetLexiconByCode(null, "de"));
             Assert.Equal("", B2CLocalizationCaching.GetLexiconByCode("", "de"));

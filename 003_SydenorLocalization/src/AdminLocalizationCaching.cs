@@ -33,8 +33,8 @@ namespace Sydenor.Localization
             // run for it.
             if (lexiconCode == null) lexiconCode = "";
             // The language is part of the key, so each language is cached separately, e.g.
-            // "GetLexiconByCode-Save-de".
-            string sCacheKey = string.Format("GetLexiconByCode-{0}-{1}", lexiconCode, languageCode);
+            // "AdminGetLexiconByCode-Save-de".
+            string sCacheKey = string.Format("AdminGetLexiconByCode-{0}-{1}", lexiconCode, languageCode);
             object result = CommonCaching.GetFromCacheByCode(sCacheKey);
             if (result == null && lexiconCode != "")
             {
