@@ -292,10 +292,13 @@ namespace Sydenor.Tests
             int rotator = Key(), market = Key();
             RotatorManagement.SaveRotatorMedia(new Rotator { RotatorTvRecId = rotator, MarketTvRecId = market, CultureId = 1, Image = "en.jpg" });
             int de = RotatorManagement.SaveRotatorMedia(new Rotator { RotatorTvRecId = rotator, MarketTvRecId = market, CultureId = 2, Image = "de.jpg", B2CRotatorName = "Sommer" });
+            Sydenor.CmsB2C.Bal.TV.RotatorManager.Insert(new Sydenor.CmsB2C.Bo.TV.Rotator { RotatorTvRecId = rotator, MarketTvRecId = market, RotatorName = "Summer" });
 
             Rotator german = RotatorManagement.GetRotatorMedia(rotator, market, 2, 1);
             Assert.Equal(de, german.Id);
             Assert.Equal("Sommer", german.B2CRotatorName);
+            // The rotator's name has no culture: every culture's media carries it.
+            Assert.Equal("Summer", german.RotatorName);
             Assert.Equal("en.jpg", RotatorManagement.GetRotatorMedia(rotator, market, 3, 1).Image);
             Assert.Null(RotatorManagement.GetRotatorMedia(rotator, market, 3, null));
 
@@ -305,11 +308,9 @@ namespace Sydenor.Tests
             Assert.Equal(de, RotatorManagement.SaveRotatorMedia(german));
             Assert.Equal("de2.jpg", RotatorManagement.GetRotatorMedia(rotator, market, 2, null).Image);
 
-            // Each delete removes one culture's row.
-            RotatorManagement.DeleteRotator(rotator, market);
+            // One delete removes the rows of every culture.
             RotatorManagement.DeleteRotator(rotator, market);
             Assert.Null(RotatorManagement.GetRotatorMedia(rotator, market, 1, 2));
-            RotatorManagement.DeleteRotator(rotator, market);
         }
 
         static LastMinuteDetail Detail(int prmId, int depCity, int arrCity, int hotelId, int night, decimal price, DateTime checkIn, bool disabled = false)

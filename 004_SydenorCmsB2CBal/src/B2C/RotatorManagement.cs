@@ -40,7 +40,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                                            MarketTvRecId = rtr.MarketTvRecId,
                                            RotatorTvRecId = rtr.RotatorTvRecId,
                                            RotatorName = (from name in cont.TV_Rotators
-                                                          where name.RotatorTvRecId == rtr.RotatorTvRecId && name.MarketTvRecId == rtr.MarketTvRecId && rtr.CultureId == DefaultCultureId
+                                                          where name.RotatorTvRecId == rtr.RotatorTvRecId && name.MarketTvRecId == rtr.MarketTvRecId
                                                           select name.RotatorName).FirstOrDefault()
                                        }
                                    ).FirstOrDefault();
@@ -106,12 +106,12 @@ namespace Sydenor.CmsB2C.Bal.B2C
                              where  delrtr.MarketTvRecId == MarketTvRecId && delrtr.RotatorTvRecId == RotatorTvRecId
                              select delrtr;
 
-                // Only the first matching row is deleted; rows for other cultures stay. If nothing
+                // Every matching row is deleted, whatever its culture. If nothing
                 // matches, the method returns without touching the database.
                 B2C_RotatorMedia objRotatorMedia = result.FirstOrDefault();
                 if (objRotatorMedia == null)
                     return;
-                cont.B2C_RotatorMedias.DeleteOnSubmit(objRotatorMedia);
+                cont.B2C_RotatorMedias.DeleteAllOnSubmit(result);
                 cont.SubmitChanges();
             }
         }
