@@ -132,6 +132,8 @@ namespace Sydenor.Tests
         {
             var siteId = NewSite();
             var now = DateTime.Now;
+            // Last week runs from Monday to the most recent Sunday before today.
+            var lastSunday = DateTime.Today.AddDays(DateTime.Today.DayOfWeek == DayOfWeek.Sunday ? -7 : -(int)DateTime.Today.DayOfWeek);
             var conString = ConfigurationManager.ConnectionStrings["SfCMSDbLocal"].ConnectionString;
             using (var dc = new SqlDataAccessDataContext(conString))
             {
@@ -140,16 +142,18 @@ namespace Sydenor.Tests
                     new B2C_Log { SiteId = siteId, Date = now, IpAddress = "10.0.0.1" },
                     new B2C_Log { SiteId = siteId, Date = now, IpAddress = "10.0.0.1" },
                     new B2C_Log { SiteId = siteId, Date = DateTime.Today.AddDays(-1).AddHours(12), IpAddress = "10.0.0.2" },
-                    new B2C_Log { SiteId = siteId, Date = now.AddDays(-30), IpAddress = "10.0.0.3" }
+                    new B2C_Log { SiteId = siteId, Date = now.AddDays(-30), IpAddress = "10.0.0.3" },
+                    new B2C_Log { SiteId = siteId, Date = lastSunday.AddDays(-5).AddHours(12), IpAddress = "10.0.0.3" },
+                    new B2C_Log { SiteId = siteId, Date = lastSunday.AddDays(-3).AddHours(12), IpAddress = "10.0.0.3" }
                 });
                 dc.SubmitChanges();
             }
 
             var statistic = SiteManagerCustom.GetListBySiteId(siteId);
-            Assert.Equal(4, statistic.TotalPageView);
+            Assert.Equal(6, statistic.TotalPageView);
             Assert.Equal(2, statistic.TodayPageView);
             Assert.Equal(1, statistic.YesterdayPageView);
-            Assert.Equal(1, statistic.LastWeekPageView);
+            Assert.Equal(DateTime.Today.DayOfWeek == DayOfWeek.Monday ? 3 : 2, statistic.LastWeekPageView);
             Assert.Equal(3, statistic.TotalVisitor);
             Assert.Equal(2, statistic.OnlineVisitor);
 

@@ -54,7 +54,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                     .GroupBy(lg => lg.SiteId).Select(q => new SiteStatistic
                     {
                         TotalPageView = q.Count(),//Toplam sayfa görüntüleme sayısı
-                        LastWeekPageView = q.Where(a => a.Date <= dt.Date.AddDays(-7)).Count(), //Tüm zamanlardaki haftalık sayfa görüntüleme sayısı
+                        LastWeekPageView = q.Where(a => a.Date >= dt.Date.AddDays(-6) && a.Date < dt.Date.AddDays(1)).Count(), //Tüm zamanlardaki haftalık sayfa görüntüleme sayısı
                         TodayPageView = q.Where(a => a.Date >= DateTime.Today.Date).Count(), //Bugünkü sayfa görüntüleme sayısı
                         YesterdayPageView = q.Where(a => a.Date.Date == DateTime.Today.AddDays(-1)).Count(), //Dünkü sayfa görüntüleme sayısı
                         TotalVisitor = q.Select(a => a.IpAddress).Distinct().Count(), // Tüm zamanlardaki ziyaretçi sayısı
