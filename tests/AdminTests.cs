@@ -301,6 +301,11 @@ namespace Sydenor.Tests
             Assert.True(turkeyId > 0 && greeceId > turkeyId);
             Assert.Equal("Countries", parameter.GetDataSourceGroup(countries).GroupName);
             Assert.Null(parameter.GetDataSourceGroup("X" + countries));
+            // A new group's code is stored without spaces, and so is its first value's group.
+            string spaced = "S" + U();
+            int spacedId = parameter.SaveDataSource(new DataSource { GroupCode = "S " + spaced.Substring(1), GroupName = "Spaced", Code = "A", Value = "a", ParentCode = "" });
+            Assert.Equal("Spaced", parameter.GetDataSourceGroup(spaced).GroupName);
+            Assert.Equal(spacedId, parameter.GetDataSourceListByGroupCode(spaced).Single().DataSourceId);
 
             DataSourceGroupManager.Insert(new DataSourceGroup { GroupCode = cities, GroupName = "Cities", ParentGroupCode = countries, IsAdminDataSource = true });
             DataSourceManager.Insert(new DataSource { GroupCode = cities, Code = "IST", Value = "Istanbul", ParentCode = "TR", OrderId = 1 });

@@ -160,14 +160,14 @@ namespace Sydenor.CmsB2C.Bal.Parameter
            // The group lookup runs on a second data context, so it reads only what is already in
            // the database and does not see inserts still pending on _dc.
            var dataParameter = new DataSourceParameter();
-            var objDataSourceGroup = dataParameter.GetDataSourceGroup(objDataSource.GroupCode);
+            var objDataSourceGroup = dataParameter.GetDataSourceGroup(objDataSource.GroupCode.Replace(" ", ""));
             if (objDataSourceGroup == null)
             {
                 // The missing group is queued on _dc so that it is written in the same
                 // SubmitChanges as the entry below.
                 var objNewDataSourceGroup = new Dal.Admin_DataSourceGroup
                 {
-                    GroupCode = objDataSource.GroupCode,
+                    GroupCode = objDataSource.GroupCode.Replace(" ", ""),
                     GroupName = objDataSource.GroupName,
                     IsAdminDataSource = false
                 };
