@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts (start) or stops (stop) what the tests and the example need: MariaDB in a private data folder
-# with a fresh DEMOCMS database loaded from 002_SydenorCmsB2CDal/sql/, and the SQL Server stand-in on 127.0.0.1.
+# with a fresh DEMOCMS database loaded from Sydenor.CmsB2C.Dal/sql/, and the SQL Server stand-in on 127.0.0.1.
 # Installs Mono and MariaDB first where they are missing. Settings: the variables below (SYDENOR_SQL: the schema
 # files to load, all of sql/ by default).
 set -euo pipefail
@@ -30,7 +30,7 @@ start() {
     --collation-server=utf8mb4_uca1400_as_ci --log-error="$run/mysqld.err" >/dev/null 2>&1 &
   for _ in $(seq 60); do mariadb --socket="$sock" -e 'select 1' >/dev/null 2>&1 && break; sleep 0.5; done
   mariadb --socket="$sock" -e 'CREATE DATABASE DEMOCMS'
-  for f in ${SYDENOR_SQL:-"$root"/002_SydenorCmsB2CDal/sql/*.sql}; do
+  for f in ${SYDENOR_SQL:-"$root"/Sydenor.CmsB2C.Dal/sql/*.sql}; do
     [ -e "$f" ] || continue
     mariadb --socket="$sock" DEMOCMS <"$f" || { echo "loading $f failed" >&2; exit 1; }
   done
