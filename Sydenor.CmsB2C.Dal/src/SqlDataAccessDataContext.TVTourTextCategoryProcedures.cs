@@ -12,7 +12,7 @@ namespace Sydenor.CmsB2C.Dal
 	public partial class SqlDataAccessDataContext : System.Data.Linq.DataContext
 	{
 		/// <summary>
-		/// Mapping is read from the Function and Parameter attributes in this file. Being static,
+		/// Mapping is read from the attributes of this class and its entity classes. Being static,
 		/// one mapping source serves every instance of this context.
 		/// </summary>
 		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
