@@ -12,12 +12,12 @@ using SiteManager = Sydenor.CmsB2C.Bal.B2C.SiteManager;
 namespace Sydenor.Tests
 {
     /// <summary>
-    /// A1-A6: the back office's users, roles and menus, lexicon, data sources, cultures, logs and layout blocks,
+    /// The back office's users, roles and menus, lexicon, data sources, cultures, logs and layout blocks,
     /// through the business layer on the SQL Server stand-in (database DEMOCMS).
     /// </summary>
     public class AdminTests
     {
-        private static string U()
+        private static string Unique()
         {
             return Guid.NewGuid().ToString("N").Substring(0, 8);
         }
@@ -33,17 +33,17 @@ namespace Sydenor.Tests
 
         private static int NewCulture(string name)
         {
-            return CultureManager.Insert(new Culture { CultureCode = "c" + U(), CultureInfo = "en-GB", CultureName = name });
+            return CultureManager.Insert(new Culture { CultureCode = "c" + Unique(), CultureInfo = "en-GB", CultureName = name });
         }
 
         // ---------------------------------------------------------------------------------------------------
-        // A1: users, roles, modules, capabilities and menus
+        // Users, roles, modules, capabilities and menus
         // ---------------------------------------------------------------------------------------------------
 
         [Fact]
         public void UsersRolesModulesAndCapabilitiesAreWrittenAndReadBack()
         {
-            string u = U();
+            string u = Unique();
             int annId = NewUser("ann" + u + "@x.test", "pw-ann");
             int bobId = NewUser("bob" + u + "@x.test", "pw-bob", "Bob", "Jones");
             int roleId = RoleManager.Insert(new Role { RoleName = "Editors " + u, CreateBy = annId, CreateDate = DateTime.Now });
@@ -90,7 +90,7 @@ namespace Sydenor.Tests
         [Fact]
         public void UserIsFoundByEmailAndPasswordAndSiteButNotWithAWrongPassword()
         {
-            string email = "log" + U() + "@x.test";
+            string email = "log" + Unique() + "@x.test";
             int userId = NewUser(email, "Secret1");
             int roleId = RoleManager.Insert(new Role { RoleName = "Login", CreateBy = 1, CreateDate = DateTime.Now });
             RoleUserAccountManager.Insert(new RoleUserAccount { RoleId = roleId, SiteId = 3, UserAccountId = userId });
@@ -123,8 +123,8 @@ namespace Sydenor.Tests
         [Fact]
         public void CapabilitiesAreCheckedPerRoleAndModuleAndFollowTheUsersLinks()
         {
-            string module = "P" + U();
-            int userId = NewUser("cap" + U() + "@x.test", "pw");
+            string module = "P" + Unique();
+            int userId = NewUser("cap" + Unique() + "@x.test", "pw");
             int editors = RoleManager.Insert(new Role { RoleName = "Editors", CreateBy = 1, CreateDate = DateTime.Now });
             int readers = RoleManager.Insert(new Role { RoleName = "Readers", CreateBy = 1, CreateDate = DateTime.Now });
             int capId = RoleCapabilityManager.Insert(new RoleCapability
@@ -204,13 +204,13 @@ namespace Sydenor.Tests
         }
 
         // ---------------------------------------------------------------------------------------------------
-        // A2: lexicon codes and their texts (the localization part is in LocalizationTests)
+        // Lexicon codes and their texts (the localization part is in LocalizationTests)
         // ---------------------------------------------------------------------------------------------------
 
         [Fact]
         public void LexiconCodesAndTheirTextsAreWrittenAndReadBack()
         {
-            string code = "Save" + U();
+            string code = "Save" + Unique();
             int codeId = LexiconCodeManager.Insert(new LexiconCode { LexCode = code, LexiconType = 'A', DateCreated = DateTime.Now });
             int englishId = LexiconManager.Insert(new Lexicon { LexiconCodeId = codeId, LanguageCode = "en", LexiconText = "Save " + code });
             LexiconManager.Insert(new Lexicon { LexiconCodeId = codeId, LanguageCode = "de", LexiconText = "Speichern " + code });
@@ -247,13 +247,13 @@ namespace Sydenor.Tests
         }
 
         // ---------------------------------------------------------------------------------------------------
-        // A3: data sources
+        // Data sources
         // ---------------------------------------------------------------------------------------------------
 
         [Fact]
         public void DataSourcesAreWrittenAndReadBackByGroupCode()
         {
-            string group = "G" + U();
+            string group = "G" + Unique();
             int groupId = DataSourceGroupManager.Insert(new DataSourceGroup { GroupCode = group, GroupName = "Boards", IsAdminDataSource = false });
             int allId = DataSourceManager.Insert(new DataSource
                 { GroupCode = group, Code = "AI", Value = "All inclusive", OrderId = 2, ExternalCode1 = "x1" + group, ExternalCode2 = "x2" + group, ParentCode = "" });
@@ -293,7 +293,7 @@ namespace Sydenor.Tests
         [Fact]
         public void DataSourceParameterSavesValuesAndJoinsThemToTheirParents()
         {
-            string countries = "C" + U(), cities = "T" + U();
+            string countries = "C" + Unique(), cities = "T" + Unique();
             var parameter = new DataSourceParameter();
             // Saving a value of an unknown group adds the group as well.
             int turkeyId = parameter.SaveDataSource(new DataSource { GroupCode = countries, GroupName = "Countries", Code = "TR", Value = "Turkey " + countries, ParentCode = "" });
@@ -302,7 +302,7 @@ namespace Sydenor.Tests
             Assert.Equal("Countries", parameter.GetDataSourceGroup(countries).GroupName);
             Assert.Null(parameter.GetDataSourceGroup("X" + countries));
             // A new group's code is stored without spaces, and so is its first value's group.
-            string spaced = "S" + U();
+            string spaced = "S" + Unique();
             int spacedId = parameter.SaveDataSource(new DataSource { GroupCode = "S " + spaced.Substring(1), GroupName = "Spaced", Code = "A", Value = "a", ParentCode = "" });
             Assert.Equal("Spaced", parameter.GetDataSourceGroup(spaced).GroupName);
             Assert.Equal(spacedId, parameter.GetDataSourceListByGroupCode(spaced).Single().DataSourceId);
@@ -335,13 +335,13 @@ namespace Sydenor.Tests
         }
 
         // ---------------------------------------------------------------------------------------------------
-        // A4: back-office cultures
+        // Back-office cultures
         // ---------------------------------------------------------------------------------------------------
 
         [Fact]
         public void BackOfficeCulturesAreWrittenUpdatedFoundByCodeAndDeleted()
         {
-            string en = "en" + U(), tr = "tr" + U();
+            string en = "en" + Unique(), tr = "tr" + Unique();
             int enId = CultureManager.Insert(new Culture { CultureCode = en, CultureInfo = "en-GB", CultureName = "English" });
             int trId = CultureManager.Insert(new Culture { CultureCode = tr, CultureInfo = "tr-TR", CultureName = "Turkish" });
 
@@ -365,13 +365,13 @@ namespace Sydenor.Tests
         }
 
         // ---------------------------------------------------------------------------------------------------
-        // A5: back-office log (LINQ to SQL) and exception log (Enterprise Library)
+        // Back-office log (LINQ to SQL) and exception log (Enterprise Library)
         // ---------------------------------------------------------------------------------------------------
 
         [Fact]
         public void AdminLogEntriesAreSavedFilteredCountedAndDeletedPerSite()
         {
-            string u = U();
+            string u = Unique();
             int siteId = SiteManager.Insert(new Site { SiteName = "Site " + u, SiteDomainName = u + ".example" });
             int userId = NewUser("log" + u + "@x.test", "pw", "Eve", "Adams");
             DateTime before = DateTime.Now.AddSeconds(-5);
@@ -412,7 +412,7 @@ namespace Sydenor.Tests
         [Fact]
         public void ExceptionLogRecordsAreInsertedReadUpdatedAndDeleted()
         {
-            string u = U();
+            string u = Unique();
             Exception error;
             try { throw new InvalidOperationException("Failure " + u); }
             catch (Exception e) { error = e; }
@@ -450,13 +450,13 @@ namespace Sydenor.Tests
         }
 
         // ---------------------------------------------------------------------------------------------------
-        // A6: layout blocks (LINQ to SQL)
+        // Layout blocks (LINQ to SQL)
         // ---------------------------------------------------------------------------------------------------
 
         [Fact]
         public void BlocksAreSavedListedByTypeUpdatedAndDeleted()
         {
-            string type = "T" + U();
+            string type = "T" + Unique();
             int newsId = BlockManagement.Save(new Block
                 { BlockType = type, BlockCode = "NEWS", BlockName = "News list", ControlUiPath = "~/Blocks/News.ascx", LookupPath = "~/Lookup/News.aspx", LookupSetting = "count=5" });
             int menuId = BlockManagement.Save(new Block { BlockType = type, BlockCode = "MENU", BlockName = "Menu", ControlUiPath = "~/Blocks/Menu.ascx" });
@@ -486,7 +486,7 @@ namespace Sydenor.Tests
         [Fact]
         public void BlockTypesAreTheDefinitionsOfTheTypeCodeInValueOrder()
         {
-            string typeCode = "B" + U();
+            string typeCode = "B" + Unique();
             SiteLayoutDefinitionManager.Insert(new SiteLayoutDefinition { DefinitionTypeCode = typeCode, DefinitonCode = "Z", DefinitonValue = "Zone blocks" });
             SiteLayoutDefinitionManager.Insert(new SiteLayoutDefinition { DefinitionTypeCode = typeCode, DefinitonCode = "C", DefinitonValue = "Content blocks" });
 

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Sydenor.Tests
 {
-    /// <summary>B3 to B7 and B9: content pages, menus, galleries and media, news, references, recommend and share.</summary>
+    /// <summary>Content pages, menus, galleries and media, news, references, recommend and share.</summary>
     public class B2CContentTests
     {
         static readonly Random Rng = new Random(Guid.NewGuid().GetHashCode());
@@ -38,10 +38,10 @@ namespace Sydenor.Tests
 
         static int[] Ids(IEnumerable<HtmlContent> contents) { return contents.Select(c => c.HtmlContentId.Value).ToArray(); }
 
-        // ---------------------------------------------------------------------------------- B3
+        // ---------------------------------------------------------------------------------- Content pages
 
         [Fact]
-        public void B3_ContentPagesWithTranslationsFallBackToTheDefaultCulture()
+        public void ContentPagesWithTranslationsFallBackToTheDefaultCulture()
         {
             int site = Key(), en = Key(), de = Key();
             string longText = "<p>" + new string('x', 5000) + "</p>";
@@ -83,7 +83,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B3_LookupsByUrlNameAndTitleFallBackAndKeepToActiveContent()
+        public void LookupsByUrlNameAndTitleFallBackAndKeepToActiveContent()
         {
             int site = Key(), en = Key(), de = Key();
             string url = Code("url"), urlDe = Code("urlde"), title = Code("title");
@@ -125,7 +125,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B3_ContentSearchFieldsOperatorsMissingCultureAndPaging()
+        public void ContentSearchFieldsOperatorsMissingCultureAndPaging()
         {
             int site = Key(), en = Key(), de = Key();
             string key = Code("k");
@@ -162,7 +162,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B3_SiteContentListLeavesOutTypesOneAndTwoAndMailTemplatesAreTypeTwo()
+        public void SiteContentListLeavesOutTypesOneAndTwoAndMailTemplatesAreTypeTwo()
         {
             int site = Key(), en = Key();
             int[] ids = new[] { 0, 1, 2, 3 }.Select(type => HtmlContentManager.Insert(NewContent(site, en, Code("t"), Code("u"), "x", type))).ToArray();
@@ -175,7 +175,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B3_RelationsTieContentsToTheHotelPages()
+        public void RelationsTieContentsToTheHotelPages()
         {
             int site = Key(), en = Key(), de = Key(), hotel = Key();
             int prices = HtmlContentManager.Insert(NewContent(site, en, "Prices", Code("p"), "prices"));
@@ -203,7 +203,7 @@ namespace Sydenor.Tests
             Assert.Empty(HtmlContentRelationDataContextCustom.GetList(video));
         }
 
-        // ---------------------------------------------------------------------------------- B4
+        // ---------------------------------------------------------------------------------- Menus
 
         static MenuItem NewItem(int menu, int? parent, int order, int culture, string name, string link)
         {
@@ -215,7 +215,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B4_MenuWithNestedItemsAndTranslationsFallsBackToTheDefaultCulture()
+        public void MenuWithNestedItemsAndTranslationsFallsBackToTheDefaultCulture()
         {
             int site = Key(), en = Key(), de = Key();
             string name = Code("menu"), home = Code("/home");
@@ -255,7 +255,7 @@ namespace Sydenor.Tests
             Assert.Null(MenuManager.GetById(menu));
         }
 
-        // ---------------------------------------------------------------------------------- B5
+        // ---------------------------------------------------------------------------------- Galleries and media
 
         static GalleryItem NewImage(int? gallery, string path, int order, int? culture = null, int? id = null)
         {
@@ -272,7 +272,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B5_GalleryItemsAreReplacedInOneTransaction()
+        public void GalleryItemsAreReplacedInOneTransaction()
         {
             int site = Key(), en = Key();
             string name = Code("gallery");
@@ -308,7 +308,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B5_GalleryItemsPerCultureFallBackToTheDefaultCulture()
+        public void GalleryItemsPerCultureFallBackToTheDefaultCulture()
         {
             int en = Key(), de = Key();
             int gallery = GalleryManager.Insert(new Gallery { GalleryName = Code("gallery"), SiteId = Key(), CreateBy = 1, CreateDate = DateTime.Today });
@@ -340,7 +340,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B5_MediaAndDocumentLibrariesHoldTheirFiles()
+        public void MediaAndDocumentLibrariesHoldTheirFiles()
         {
             int site = Key();
             int media = MediaFileLibraryManager.Insert(new MediaFileLibrary { MediaFileLibraryName = "Photos", FolderName = Code("/media/"), Description = "d", SiteId = site, CreateBy = 1, CreateDate = DateTime.Today });
@@ -376,10 +376,10 @@ namespace Sydenor.Tests
             Assert.Null(MediaFileLibraryManager.GetById(media));
         }
 
-        // ---------------------------------------------------------------------------------- B6
+        // ---------------------------------------------------------------------------------- News
 
         [Fact]
-        public void B6_NewsCategoriesAndItemsInTwoCultures()
+        public void NewsCategoriesAndItemsInTwoCultures()
         {
             int en = Key(), de = Key();
             int travel = NewsManager.Insert(new News { Name = "Travel", CultureId = en, CreateBy = 1, CreateDate = DateTime.Today });
@@ -415,7 +415,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B6_NewsletterSubscribersBySiteMailAndDeletedFlag()
+        public void NewsletterSubscribersBySiteMailAndDeletedFlag()
         {
             int site = Key();
             string mail = Code("reader") + "@example.com";
@@ -439,10 +439,10 @@ namespace Sydenor.Tests
             Assert.Null(NewsletterUserManager.GetById(reader));
         }
 
-        // ---------------------------------------------------------------------------------- B7
+        // ---------------------------------------------------------------------------------- References
 
         [Fact]
-        public void B7_ReferencesWithItemsDetailsProductsAndCountries()
+        public void ReferencesWithItemsDetailsProductsAndCountries()
         {
             string company = Code("company");
             int reference = ReferenceManager.Insert(new Reference { CompanyName = company, AlternativeText = "logo", ImagePath = "/logo.png", ItemOrder = 1, Link = "http://example.com", Year = 2019, IsActive = true, CreateBy = 1, CreateDate = DateTime.Today });
@@ -498,7 +498,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B7_CountriesAreInsertedRenamedListedAndDeleted()
+        public void CountriesAreInsertedRenamedListedAndDeleted()
         {
             string name = Code("country");
             int country = CountryDataContext.Insert(new Country { Name = name });
@@ -514,7 +514,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B7_ServiceComparisonByMemberAndSession()
+        public void ServiceComparisonByMemberAndSession()
         {
             int member = Key();
             string session = Code("session");
@@ -545,10 +545,10 @@ namespace Sydenor.Tests
             Assert.Empty(ServiceCompareManagerCustom.GetListBySiteMemberId(member));
         }
 
-        // ---------------------------------------------------------------------------------- B9
+        // ---------------------------------------------------------------------------------- Recommend and share
 
         [Fact]
-        public void B9_RecommendByEmailStoresEachRequest()
+        public void RecommendByEmailStoresEachRequest()
         {
             string code = Code("hotel");
             int first = EmailManager.InsertSuggested("ann@example.com", "bob@example.com;cy@example.com", "Look at this", "Hotel", code, "/hotel/1");
@@ -565,7 +565,7 @@ namespace Sydenor.Tests
             }
         }
 
-        /// <summary>The web application's side of B9, in the application domain that ApplicationHost sets up for it.</summary>
+        /// <summary>The web application's side of sharing, in the application domain that ApplicationHost sets up for it.</summary>
         public class SharingHost : MarshalByRefObject
         {
             /// <summary>Serves one request for hotel.aspx?hotelId=12&amp;cultureId=1, in which the page shares itself: gives
@@ -581,7 +581,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B9_SharerRedirectsTheCurrentRequestToTheChosenSite()
+        public void SharerRedirectsTheCurrentRequestToTheChosenSite()
         {
             // As a web server does, the requests run in an application domain of their own, over a folder whose bin holds
             // the application's assemblies; System.Web takes over that domain's configuration only.

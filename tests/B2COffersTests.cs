@@ -14,7 +14,7 @@ using Survey = Sydenor.CmsB2C.Bo.Survey.Survey;
 
 namespace Sydenor.Tests
 {
-    /// <summary>B10 to B17: ratings, surveys and forms, banners, rotator media, last-minute offers, locations,
+    /// <summary>Ratings, surveys and forms, banners, rotator media, last-minute offers, locations,
     /// payments, and the cart, wish list, colour, contact, inquiry and widget data classes.</summary>
     public class B2COffersTests
     {
@@ -37,7 +37,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B10_RatesWithItemsResultsValuesAndComments()
+        public void RatesWithItemsResultsValuesAndComments()
         {
             int site = Key();
             Rate hotel = SavedRate(NewRate(Code("hotel"), site, DateTime.Today.AddDays(-1), DateTime.Today.AddDays(9), true));
@@ -87,7 +87,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B10_OnlyActiveCampaignsRunningTodayOnTheSiteOrOnAllSitesAreOffered()
+        public void OnlyActiveCampaignsRunningTodayOnTheSiteOrOnAllSitesAreOffered()
         {
             int site = Key(), otherSite = Key();
             DateTime today = DateTime.Today;
@@ -123,7 +123,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B11_SurveysWithQuestionsAnswersAndVotes()
+        public void SurveysWithQuestionsAnswersAndVotes()
         {
             int site = Key();
             string name = Code("survey");
@@ -164,7 +164,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B11_CustomFormsItemsValuesAndResults()
+        public void CustomFormsItemsValuesAndResults()
         {
             int site = Key();
             string type = Code("T");
@@ -216,7 +216,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B12_BannersOfAnAdvertiserWithHitsAndStatisticsByDate()
+        public void BannersOfAnAdvertiserWithHitsAndStatisticsByDate()
         {
             int site = Key();
             string user = Code("adv");
@@ -258,7 +258,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B12_TheZoneShowsOnlyBannersRunningTodayBelowTheirHitLimit()
+        public void TheZoneShowsOnlyBannersRunningTodayBelowTheirHitLimit()
         {
             int site = Key();
             int advertiserId = BannerManagement.SaveAdvertiser(new BannerAdvertiser { Name = "Zone", UserName = Code("z") });
@@ -287,7 +287,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B13_RotatorMediaPerCultureFallsBackToTheDefaultCulture()
+        public void RotatorMediaPerCultureFallsBackToTheDefaultCulture()
         {
             int rotator = Key(), market = Key();
             RotatorManagement.SaveRotatorMedia(new Rotator { RotatorTvRecId = rotator, MarketTvRecId = market, CultureId = 1, Image = "en.jpg" });
@@ -323,7 +323,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B14_LastMinuteParametersDetailsAndPricePages()
+        public void LastMinuteParametersDetailsAndPricePages()
         {
             int dep = Key(), arr = Key();
             DateTime fly = DateTime.Today.AddDays(3);
@@ -374,7 +374,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B14_CampaignParametersRefreshRecordsAndHotOffersPerLocation()
+        public void CampaignParametersRefreshRecordsAndHotOffersPerLocation()
         {
             int site = Key(), dep = Key(), market = Key();
             string code = Code("P");
@@ -416,7 +416,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B15_LocationCodesAndLocationParameters()
+        public void LocationCodesAndLocationParameters()
         {
             string name = Code("loc");
             int a = LocationCodeManager.Insert(new LocationCode { LocationName = name, LocationZipCode = "07100" });
@@ -452,7 +452,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B16_PaymentsAndTheirPayPalLogByTokenAndReservation()
+        public void PaymentsAndTheirPayPalLogByTokenAndReservation()
         {
             int tvRecId = Key(), reservation = Key();
             string token = Code("EC-");
@@ -495,7 +495,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B17_CartsOfMembersAndSessionsWithTheirItems()
+        public void CartsOfMembersAndSessionsWithTheirItems()
         {
             int member = Key();
             string session = Code("s");
@@ -524,7 +524,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B17_WishListsByAgencyAndMember()
+        public void WishListsByAgencyAndMember()
         {
             string agency = Code("ag");
             int member = Key();
@@ -543,7 +543,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B17_ColoursContactsAndUserInquiries()
+        public void ColoursContactsAndUserInquiries()
         {
             int site = Key();
             int red = ColorDataContext.Insert(new Color { SiteId = site, ColorCode = "#ff0000", PageType = "Hotel", CreateBy = 1, CreateDate = DateTime.Today });
@@ -591,7 +591,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void B17_WidgetsWithTextsPerCultureAndTheDefaultCultureFallback()
+        public void WidgetsWithTextsPerCultureAndTheDefaultCultureFallback()
         {
             int site = Key();
             int a = WidgetDataContext.Insert(new Widget { SiteId = site, PageUserControlName = "Weather.ascx", CultureId = 1, WidgetName = "Weather", WidgetDescription = "Today", CreateBy = 1, CreateDate = DateTime.Today });

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Sydenor.Tests
 {
-    /// <summary>B1 sites, markets, cultures and settings; B2 site layout and pages; B8 site members.</summary>
+    /// <summary>Sites, markets, cultures and settings; site layout and pages; site members.</summary>
     public class B2CSiteTests
     {
         private static string Code(int length = 8) => Guid.NewGuid().ToString("N").Substring(0, length);
@@ -30,11 +30,11 @@ namespace Sydenor.Tests
         });
 
         // ------------------------------------------------------------------------------------------
-        // B1
+        // Sites, markets, cultures and settings
         // ------------------------------------------------------------------------------------------
 
         [Fact]
-        public void B1_SiteWithItsCulturesMarketAndSettingsIsReadBack()
+        public void SiteWithItsCulturesMarketAndSettingsIsReadBack()
         {
             var english = NewCulture("English");
             var german = NewCulture("German");
@@ -263,11 +263,11 @@ namespace Sydenor.Tests
         }
 
         // ------------------------------------------------------------------------------------------
-        // B2
+        // Site layout and pages
         // ------------------------------------------------------------------------------------------
 
         [Fact]
-        public void B2_LayoutDefinitionsBlocksZonesAndPageDetailsAreReadBackByPageAndByCode()
+        public void LayoutDefinitionsBlocksZonesAndPageDetailsAreReadBackByPageAndByCode()
         {
             var type = "T" + Code();
             SiteLayoutDefinitionManager.Insert(new SiteLayoutDefinition { DefinitionTypeCode = type, DefinitonCode = "left", DefinitonValue = "Left column" });
@@ -424,7 +424,7 @@ namespace Sydenor.Tests
         }
 
         // ------------------------------------------------------------------------------------------
-        // B8
+        // Site members
         // ------------------------------------------------------------------------------------------
 
         private static SiteMember Member(int siteId, string mail, string password) => new SiteMember
@@ -435,7 +435,7 @@ namespace Sydenor.Tests
         };
 
         [Fact]
-        public void B8_MemberIsFoundByEmailAndPasswordAndNotWithAWrongOne()
+        public void MemberIsFoundByEmailAndPasswordAndNotWithAWrongOne()
         {
             var siteId = NewSite();
             var mail = Code() + "@example.com";

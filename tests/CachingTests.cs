@@ -7,30 +7,30 @@ using Xunit;
 
 namespace Sydenor.Tests
 {
-    /// <summary>O4: CommonCaching through the Enterprise Library cache (EnterpriseLibraryActive is true in App.config).</summary>
+    /// <summary>CommonCaching through the Enterprise Library cache (EnterpriseLibraryActive is true in App.config).</summary>
     [Collection("CommonCaching")]
     public class CachingTests
     {
         [Fact]
         public void EnterpriseLibraryCacheWritesReadsExpiresRemovesAndClears()
         {
-            CommonCaching.Write2Cache("o4-text", "text");
-            CommonCaching.Write2Cache("o4-object", 42);
-            CommonCaching.Write2Cache("o4-short", "soon gone", 0.01);
-            Assert.Equal("text", CommonCaching.GetFromCacheByCode("o4-text"));
-            Assert.Equal(42, CommonCaching.GetFromCacheByCode("o4-object"));
-            Assert.Equal("soon gone", CommonCaching.GetFromCacheByCode("o4-short"));
+            CommonCaching.Write2Cache("caching-text", "text");
+            CommonCaching.Write2Cache("caching-object", 42);
+            CommonCaching.Write2Cache("caching-short", "soon gone", 0.01);
+            Assert.Equal("text", CommonCaching.GetFromCacheByCode("caching-text"));
+            Assert.Equal(42, CommonCaching.GetFromCacheByCode("caching-object"));
+            Assert.Equal("soon gone", CommonCaching.GetFromCacheByCode("caching-short"));
 
             Thread.Sleep(900);
-            Assert.Null(CommonCaching.GetFromCacheByCode("o4-short"));
-            Assert.Equal("text", CommonCaching.GetFromCacheByCode("o4-text"));
+            Assert.Null(CommonCaching.GetFromCacheByCode("caching-short"));
+            Assert.Equal("text", CommonCaching.GetFromCacheByCode("caching-text"));
 
-            CommonCaching.Remove("o4-text");
-            Assert.Null(CommonCaching.GetFromCacheByCode("o4-text"));
-            Assert.Equal(42, CommonCaching.GetFromCacheByCode("o4-object"));
+            CommonCaching.Remove("caching-text");
+            Assert.Null(CommonCaching.GetFromCacheByCode("caching-text"));
+            Assert.Equal(42, CommonCaching.GetFromCacheByCode("caching-object"));
 
             CommonCaching.ClearCache();
-            Assert.Null(CommonCaching.GetFromCacheByCode("o4-object"));
+            Assert.Null(CommonCaching.GetFromCacheByCode("caching-object"));
         }
     
         /// <summary>
@@ -40,7 +40,7 @@ namespace Sydenor.Tests
         [Fact]
         public void WebServerCacheWritesReadsExpiresRemovesAndClears()
         {
-            string site = Path.Combine(Path.GetTempPath(), "o4-site-" + Guid.NewGuid().ToString("N"));
+            string site = Path.Combine(Path.GetTempPath(), "caching-site-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(site);
             File.WriteAllText(Path.Combine(site, "web.config"), File.ReadAllText(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile)
                 .Replace("key=\"EnterpriseLibraryActive\" value=\"true\"", "key=\"EnterpriseLibraryActive\" value=\"false\""));
@@ -63,22 +63,22 @@ namespace Sydenor.Tests
             public void Run()
             {
                 HttpContext.Current = new HttpContext(new System.Web.Hosting.SimpleWorkerRequest("default.aspx", "", TextWriter.Null));
-                CommonCaching.Write2Cache("o4-text", "text");
-                CommonCaching.Write2Cache("o4-short", "soon gone", 0.01);
-                Assert.Equal("text", CommonCaching.GetFromCacheByCode("o4-text"));
-                Assert.Equal("text", HttpRuntime.Cache.Get("o4-text"));
-                Assert.Equal("soon gone", CommonCaching.GetFromCacheByCode("o4-short"));
+                CommonCaching.Write2Cache("caching-text", "text");
+                CommonCaching.Write2Cache("caching-short", "soon gone", 0.01);
+                Assert.Equal("text", CommonCaching.GetFromCacheByCode("caching-text"));
+                Assert.Equal("text", HttpRuntime.Cache.Get("caching-text"));
+                Assert.Equal("soon gone", CommonCaching.GetFromCacheByCode("caching-short"));
 
                 Thread.Sleep(900);
-                Assert.Null(CommonCaching.GetFromCacheByCode("o4-short"));
+                Assert.Null(CommonCaching.GetFromCacheByCode("caching-short"));
 
-                CommonCaching.Write2Cache("o4-object", 42);
-                CommonCaching.Remove("o4-text");
-                Assert.Null(CommonCaching.GetFromCacheByCode("o4-text"));
-                Assert.Equal(42, CommonCaching.GetFromCacheByCode("o4-object"));
+                CommonCaching.Write2Cache("caching-object", 42);
+                CommonCaching.Remove("caching-text");
+                Assert.Null(CommonCaching.GetFromCacheByCode("caching-text"));
+                Assert.Equal(42, CommonCaching.GetFromCacheByCode("caching-object"));
 
                 CommonCaching.ClearCache();
-                Assert.Null(CommonCaching.GetFromCacheByCode("o4-object"));
+                Assert.Null(CommonCaching.GetFromCacheByCode("caching-object"));
             }
         }
     }

@@ -8,7 +8,7 @@ using Xunit;
 namespace Sydenor.Tests
 {
     /// <summary>
-    /// A2: lexicon look-ups of Sydenor.Localization (LocalizationBusiness, the admin and shop caches, the localized
+    /// Lexicon look-ups of Sydenor.Localization (LocalizationBusiness, the admin and shop caches, the localized
     /// labels) on the lexicon of DEMOCMS through the SQL Server stand-in. The caches live in CommonCaching, which
     /// CachingTests clears: tests of that collection do not run side by side.
     /// </summary>

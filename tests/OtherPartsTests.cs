@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Sydenor.Tests
 {
-    /// <summary>O1 Amadeus reference data and PNR info; O2 tournament groups, teams and matches; O3 car rental.</summary>
+    /// <summary>Amadeus reference data and PNR info; tournament groups, teams and matches; car rental.</summary>
     public class OtherPartsTests
     {
         private static string Code(int length = 8) => Guid.NewGuid().ToString("N").Substring(0, length).ToUpperInvariant();
@@ -38,11 +38,11 @@ namespace Sydenor.Tests
         });
 
         // ------------------------------------------------------------------------------------------
-        // O1
+        // Amadeus reference data and PNR info
         // ------------------------------------------------------------------------------------------
 
         [Fact]
-        public void O1_CountriesStatesCitiesAirportsAirlinesAndPnrInfoAreReadBack()
+        public void CountriesStatesCitiesAirportsAirlinesAndPnrInfoAreReadBack()
         {
             int english = NewCulture(), german = NewCulture();
             var turkey = NewCountry(Code(), "Turkey", english);
@@ -240,11 +240,11 @@ namespace Sydenor.Tests
         }
 
         // ------------------------------------------------------------------------------------------
-        // O2
+        // Tournament groups, teams and matches
         // ------------------------------------------------------------------------------------------
 
         [Fact]
-        public void O2_GroupsTeamsAndMatchesAreReadBack()
+        public void GroupsTeamsAndMatchesAreReadBack()
         {
             int english = NewCulture(), german = NewCulture();
             var destination = Key();
@@ -316,11 +316,11 @@ namespace Sydenor.Tests
         }
 
         // ------------------------------------------------------------------------------------------
-        // O3
+        // Car rental
         // ------------------------------------------------------------------------------------------
 
         [Fact]
-        public void O3_CurrenciesLocationsWehiclesAndPricesAreReadBack()
+        public void CurrenciesLocationsWehiclesAndPricesAreReadBack()
         {
             var currencies = new CurrencyBusiness();
             string euro = Code(3), lira = Code(3);

@@ -15,7 +15,7 @@ using Xunit;
 namespace Sydenor.Tests
 {
     /// <summary>
-    /// T5 to T13, the tour operator's catalogue, through the TV managers as the web application calls them, on the SQL
+    /// The tour operator's catalogue, through the TV managers as the web application calls them, on the SQL
     /// Server stand-in. Every test makes its own records under fresh TvRecIds.
     /// </summary>
     public class TVCatalogueTests
@@ -63,7 +63,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T5_PackagesAndToursAreWrittenAndReadBackThroughTheirManagers()
+        public void PackagesAndToursAreWrittenAndReadBackThroughTheirManagers()
         {
             string code = NewCode().Substring(0, 1);
             int packType = PackTypeManager.Insert(new PackType { PackTypeCode = code, PackTypeName = "Tour " + code });
@@ -107,7 +107,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T6_LocationsDestinationsAndTheSearchListsOfAMarketAreReadWithTheDefaultCultureFallback()
+        public void LocationsDestinationsAndTheSearchListsOfAMarketAreReadWithTheDefaultCultureFallback()
         {
             World w = NewWorld();
             string type = NewCode();
@@ -143,7 +143,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T6_LinqSearchListsAndAutoCompleteFollowTheMarketAndTheRoutes()
+        public void LinqSearchListsAndAutoCompleteFollowTheMarketAndTheRoutes()
         {
             World w = NewWorld();
             HotelManager.Insert(new Hotel { HotelTvRecId = NewId(), LocationTvRecId = w.Town, CultureId = 1, HotelName = "Belek Palace" });
@@ -161,7 +161,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T6_DestinationCriteriaAreInsertedUpdatedAndRemovedThroughSave()
+        public void DestinationCriteriaAreInsertedUpdatedAndRemovedThroughSave()
         {
             int location = NewId();
             int id = DestinationCriteriaManagement.Save(new DestinationCriteria { LocationTvRecId = location, CheckIn = Day, Night = 7, DayRange = 3 });
@@ -181,7 +181,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T7_ExcursionsAreWrittenWithTheirPicturesAndTexts()
+        public void ExcursionsAreWrittenWithTheirPicturesAndTexts()
         {
             int tvA = NewId(), tvB = NewId();
             ExcursionManager.Insert(new Excursion { ExcursionTvRecId = tvA, Code = "BOAT", TaxPer = 8.5m, CanDiscount = true, PayPasEb = false, RoundSalePrice = 2, CultureId = 1, ExcursionName = "Boat trip" });
@@ -203,7 +203,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T8_TransfersAreWrittenWithTheirPicturesAndTexts()
+        public void TransfersAreWrittenWithTheirPicturesAndTexts()
         {
             int tvA = NewId(), tvB = NewId();
             TransferManager.Insert(new Transfer { TransferTvRecId = tvA, PayComEb = "Y", PayPasEb = true, CultureId = 1, TransferName = "Shuttle" });
@@ -223,7 +223,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T9_FlightDaysAreReadByCitiesThroughLinqAndByHotelLocationThroughTheirRoutes()
+        public void FlightDaysAreReadByCitiesThroughLinqAndByHotelLocationThroughTheirRoutes()
         {
             World w = NewWorld();
             FlightDayManager.Insert(new FlightDay { DepCityTvRecId = w.Dep, ArrCityTvRecId = w.Arr, FlyDate = Day.AddDays(7), AccomNight = "7,14" });
@@ -249,7 +249,7 @@ namespace Sydenor.Tests
         /// office's synchronisation, which no manager does, so the test writes it.
         /// </summary>
         [Fact]
-        public void T9_CharterFlightDaysGiveTheReturnDatesOfThePeriodCoveringTheDepartureDate()
+        public void CharterFlightDaysGiveTheReturnDatesOfThePeriodCoveringTheDepartureDate()
         {
             int dep = NewId(), locA = NewId(), locB = NewId(), market = NewId();
             int id = CharterFlightDaysManager.Insert(new CharterFlightDays { LocationId = locA, FromDate = Day.AddDays(-30), ToDate = Day.AddDays(30), Nights = "7,x,14" });
@@ -279,7 +279,7 @@ namespace Sydenor.Tests
 
         /// <summary>No manager wraps these look-ups, so the test calls the data class as the web application does.</summary>
         [Fact]
-        public void T9_CharterPeriodsAreFoundByDatesAndNightsAndTheirLocationsFillTheDropDown()
+        public void CharterPeriodsAreFoundByDatesAndNightsAndTheirLocationsFillTheDropDown()
         {
             World w = NewWorld();
             DateTime from = Day.AddMinutes(NewId()), to = from.AddDays(30);
@@ -293,7 +293,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T10_ReservationsOfASiteMemberAreWrittenWithTheirDetailsMemberInfoAndCustomers()
+        public void ReservationsOfASiteMemberAreWrittenWithTheirDetailsMemberInfoAndCustomers()
         {
             int member = NewId();
             int r1 = ReservationManager.Insert(new Reservation { SiteMemberId = member, PaymentId = 1, CreateDate = Day });
@@ -321,7 +321,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T11_PriceListsCurrenciesAndPaymentTypesAreWrittenAndReadBack()
+        public void PriceListsCurrenciesAndPaymentTypesAreWrittenAndReadBack()
         {
             int hotel = NewId();
             Func<int, PriceList> price = night => new PriceList { HotelId = hotel, RoomId = 1, BoardId = 2, RoomAccomId = 3, CatPriceAId = 4, CatPricePId = 5, CatPackId = 6, HotelAccomPaxId = 7, CheckIn = Day, Night = night, SalePrice = 1800m };
@@ -349,7 +349,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T12_RotatorsListTheirHotelAndTourItemsAndDropTheItemsLeftWaitingToBeRemoved()
+        public void RotatorsListTheirHotelAndTourItemsAndDropTheItemsLeftWaitingToBeRemoved()
         {
             int market = NewId(), rotTv = NewId(), idNo = NewId(), hotelA = NewId(), hotelB = NewId(), tour = NewId(), location = NewId(), currency = NewId();
             string service = "HOT" + NewCode();
@@ -396,7 +396,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T13_TableSynchronisationsAndVideosAreWrittenAndReadBack()
+        public void TableSynchronisationsAndVideosAreWrittenAndReadBack()
         {
             string table = "TV_" + NewCode();
             int s1 = TableSynchManager.Insert(new TableSynch { TvTableName = table, HasResource = true, TransformOrderIndex = 1, TvLastUpdateDate = Day, LastUpdatedRecordCount = 12, IsSucceed = false });

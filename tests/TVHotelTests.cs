@@ -12,7 +12,7 @@ using Xunit;
 namespace Sydenor.Tests
 {
     /// <summary>
-    /// T1 hotels and their content, T2 rooms, T3 boards, T4 facilities: the TV managers as the web application calls
+    /// Hotels and their content, rooms, boards, facilities: the TV managers as the web application calls
     /// them, on the SQL Server stand-in. Every test makes its own records under fresh TvRecIds and codes.
     /// </summary>
     public class TVHotelTests
@@ -30,7 +30,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T1_HotelsAreWrittenUpdatedAndListedThroughHotelManager()
+        public void HotelsAreWrittenUpdatedAndListedThroughHotelManager()
         {
             int tvA = NewId(), tvB = NewId(), location = NewId();
             Hotel a = NewHotel(tvA, 1, "Sea View");
@@ -64,7 +64,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T2_RoomsAreWrittenThroughRoomManagerAndFoundByCodeThroughRoomManagement()
+        public void RoomsAreWrittenThroughRoomManagerAndFoundByCodeThroughRoomManagement()
         {
             int tvA = NewId(), tvB = NewId();
             string codeA = NewCode(), codeB = NewCode();
@@ -86,7 +86,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T3_BoardsAreWrittenThroughBoardManagerAndFoundByCodeThroughBoardManagement()
+        public void BoardsAreWrittenThroughBoardManagerAndFoundByCodeThroughBoardManagement()
         {
             int tvA = NewId(), tvB = NewId();
             string codeA = NewCode(), codeB = NewCode();
@@ -111,7 +111,7 @@ namespace Sydenor.Tests
         }
 
         [Fact]
-        public void T4_FacilitiesTheirCategoriesAndTypesAreWrittenAndReadBack()
+        public void FacilitiesTheirCategoriesAndTypesAreWrittenAndReadBack()
         {
             int catTv = NewId(), poolTv = NewId(), gymTv = NewId();
             int catId = FacilityCatManager.Insert(new FacilityCat { FacilityCatTvRecId = catTv, DispNo = 1, CultureId = 1, FacilityCatName = "Sports" });

@@ -191,7 +191,7 @@ CREATE TABLE Admin_ExceptionLog (
 DELIMITER //
 
 -- ---------------------------------------------------------------------------------------------------------
--- Cultures (A4)
+-- Cultures
 -- ---------------------------------------------------------------------------------------------------------
 
 CREATE PROCEDURE Admin_Culture_Insert(OUT ReturnValue INT, IN CultureCode VARCHAR(50), IN CultureInfo VARCHAR(50),
@@ -224,7 +224,7 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------------------
--- Exception log (A5; the back-office log is read and written through LINQ to SQL on Admin_Log)
+-- Exception log (the back-office log is read and written through LINQ to SQL on Admin_Log)
 -- ---------------------------------------------------------------------------------------------------------
 
 -- An exception's texts (message, stack trace, ...) have no bound. SQL Server cuts a value to the size of its
@@ -271,7 +271,7 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------------------
--- User accounts (A1)
+-- User accounts
 -- ---------------------------------------------------------------------------------------------------------
 
 CREATE PROCEDURE Admin_UserAccount_Insert(OUT ReturnValue INT, IN CreateBy INT, IN CreateDate DATETIME(3),
@@ -344,7 +344,7 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------------------
--- Roles, role members, modules and role capabilities (A1)
+-- Roles, role members, modules and role capabilities
 -- ---------------------------------------------------------------------------------------------------------
 
 CREATE PROCEDURE Admin_Role_Insert(OUT ReturnValue INT, IN CreateBy INT, IN CreateDate DATETIME(3), IN RoleName VARCHAR(50))
@@ -517,7 +517,7 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------------------
--- Back-office menu categories and menu items, with their texts per back-office culture (A1)
+-- Back-office menu categories and menu items, with their texts per back-office culture
 -- ---------------------------------------------------------------------------------------------------------
 
 CREATE PROCEDURE Admin_MenuItemCategory_Insert(OUT ReturnValue INT, IN CreateBy INT, IN CreateDate DATETIME(3),
@@ -698,7 +698,7 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------------------
--- Lexicon: codes (LexiconType 'A' back office, 'S' shop) and their texts per language (A2)
+-- Lexicon: codes (LexiconType 'A' back office, 'S' shop) and their texts per language
 -- ---------------------------------------------------------------------------------------------------------
 
 CREATE PROCEDURE Admin_LexiconCode_Insert(OUT ReturnValue INT, IN DateCreated DATETIME(3), IN DateModified DATETIME(3),
@@ -839,7 +839,7 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------------------
--- Data sources: lookup lists in groups (A3)
+-- Data sources: lookup lists in groups
 -- ---------------------------------------------------------------------------------------------------------
 
 CREATE PROCEDURE Admin_DataSourceGroup_Insert(OUT ReturnValue INT, IN GroupCode VARCHAR(30), IN GroupName VARCHAR(90),

@@ -1,11 +1,11 @@
 -- B2C offers area: ratings, surveys and custom forms, banners, rotator media, last-minute offers,
 -- location codes and parameters, payments and PayPal log, cart, wish list, colours, contacts,
--- user inquiries and widgets (jobs B10 to B17).
+-- user inquiries and widgets.
 -- MariaDB 10.11. Procedure parameters carry the names the callers send; inside the bodies every
 -- column is qualified by its table alias, since a parameter hides a column of the same name.
 
 -- ---------------------------------------------------------------------------------------------
--- B10 Ratings (LINQ to SQL tables)
+-- Ratings (LINQ to SQL tables)
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE B2C_Rate (
   RateId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -64,7 +64,7 @@ CREATE TABLE B2C_RateItemComment (
 );
 
 -- ---------------------------------------------------------------------------------------------
--- B11 Surveys and custom forms (LINQ to SQL tables)
+-- Surveys and custom forms (LINQ to SQL tables)
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE B2C_CustomForm (
   Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -133,7 +133,7 @@ CREATE TABLE B2C_SurveyResult (
 );
 
 -- ---------------------------------------------------------------------------------------------
--- B12 Banners (LINQ to SQL tables and one procedure)
+-- Banners (LINQ to SQL tables and one procedure)
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE B2C_BannerAdvertiser (
   Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -199,7 +199,7 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
--- B13 Rotator media (LINQ to SQL table; the rotator names live in TV_Rotator)
+-- Rotator media (LINQ to SQL table; the rotator names live in TV_Rotator)
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE B2C_RotatorMedia (
   Id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -214,7 +214,7 @@ CREATE TABLE B2C_RotatorMedia (
 );
 
 -- ---------------------------------------------------------------------------------------------
--- B14 Last-minute offers
+-- Last-minute offers
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE B2C_LastMinuteParameter (
   LastMinuteParameterId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -576,7 +576,7 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
--- B15 Location codes and location parameters
+-- Location codes and location parameters
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE B2C_LocationCode (
   LocationCodeId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -636,7 +636,7 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
--- B16 Payments and PayPal log
+-- Payments and PayPal log
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE B2C_Payment (
   PaymentId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -855,7 +855,7 @@ END //
 DELIMITER ;
 
 -- ---------------------------------------------------------------------------------------------
--- B17 Cart, wish list, colours, contacts, user inquiries and widgets
+-- Cart, wish list, colours, contacts, user inquiries and widgets
 -- ---------------------------------------------------------------------------------------------
 CREATE TABLE B2C_Cart (
   CartId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,

@@ -1,4 +1,4 @@
--- B2C sites, markets, cultures and settings (job B1), site layout and pages (B2), site members (B8):
+-- B2C sites, markets, cultures and settings, site layout and pages, site members:
 -- tables and stored procedures for MariaDB 10.11, loaded with the mariadb client into the project's
 -- database (no USE, no foreign keys: the area files load in any order).
 -- Procedure parameters carry the names the callers send (without the @), so every column inside a

@@ -1,5 +1,5 @@
--- Other parts: Amadeus reference data and PNR info (job O1), tournament groups, teams and matches (O2), car rental
--- (O3). MariaDB 10.11, loaded into DEMOCMS after a fresh CREATE DATABASE (no USE, no foreign keys: the area files
+-- Other parts: Amadeus reference data and PNR info, tournament groups, teams and matches, car rental.
+-- MariaDB 10.11, loaded into DEMOCMS after a fresh CREATE DATABASE (no USE, no foreign keys: the area files
 -- load in any order).
 -- Amadeus_* and Fiba_* are reached through stored procedures (Sydenor.CmsB2C.Dal.Amadeus and .Fiba): they take the
 -- parameters their callers send (names without the @) and return the columns their readers read. Per-culture names

@@ -1,4 +1,4 @@
--- TV catalogue area (jobs T5 to T13): holiday packages and tours (categories, day plans, pack types, tour
+-- TV catalogue area: holiday packages and tours (categories, day plans, pack types, tour
 -- destinations, facilities, pictures, presentation texts and text categories), locations and destinations with the
 -- search lists and auto-complete, excursions, transfers, flights, reservations and customers, price lists,
 -- currencies and payment types, hot-offer rotators, table synchronisation and videos. MariaDB 10.11, loaded into
@@ -18,7 +18,7 @@ SET SESSION sql_mode = 'ERROR_FOR_DIVISION_BY_ZERO,NO_AUTO_CREATE_USER,NO_ENGINE
 -- Tables
 -- ---------------------------------------------------------------------------------------------------------
 
--- T5 Holiday packages (tours), their categories, day plans, pack types, destinations, facilities, pictures,
+-- Holiday packages (tours), their categories, day plans, pack types, destinations, facilities, pictures,
 -- presentation texts and text categories.
 CREATE TABLE TV_Holpack (
   HolpackId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -195,7 +195,7 @@ CREATE TABLE TV_TourTextCategory_Res (
   UNIQUE KEY UX_TV_TourTextCategory_Res (TourTextCategoryTvRecId, CultureId)
 );
 
--- T6 Locations and destinations. A location (country, city, town or village: LocationTypeId) is known by its
+-- Locations and destinations. A location (country, city, town or village: LocationTypeId) is known by its
 -- TvRecId; ParentLocationId and LocationCountryId, LocationCityId, LocationTownId and LocationVillageId hold the
 -- TvRecIds of the locations above it. A destination is a location offered in a market (DestinationTvRecId = the
 -- location's TvRecId) with flags telling what it is offered for; "charter" lists are those of the flight
@@ -276,7 +276,7 @@ CREATE TABLE Tv_DestinationCriteria (
   UNIQUE KEY UX_Tv_DestinationCriteria_Id (DestinationCriteriaId)
 );
 
--- T7 Excursions and T8 transfers, with their pictures and texts per market.
+-- Excursions and transfers, with their pictures and texts per market.
 CREATE TABLE TV_Excursion (
   ExcursionId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   ExcursionTvRecId INT NOT NULL,
@@ -405,7 +405,7 @@ CREATE TABLE TV_TransferText (
   KEY IX_TV_TransferText_TransferTvRecId (TransferTvRecId)
 );
 
--- T9 Flights. City and location columns hold location TvRecIds. AccomNight and Nights list night counts
+-- Flights. City and location columns hold location TvRecIds. AccomNight and Nights list night counts
 -- ("7,10,14").
 CREATE TABLE TV_FlightDay (
   FlightDayId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -440,7 +440,7 @@ CREATE TABLE TV_FlightSeatControl (
   KEY IX_TV_FlightSeatControl_SiteId (SiteId)
 );
 
--- T10 Reservations of site members, their details, member information, and customers.
+-- Reservations of site members, their details, member information, and customers.
 CREATE TABLE TV_Reservation (
   ReservationId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   SiteMemberId INT NOT NULL,
@@ -489,7 +489,7 @@ CREATE TABLE TV_Customer (
   LastLoginDate DATETIME(3)
 );
 
--- T11 Price lists, currencies and payment types.
+-- Price lists, currencies and payment types.
 CREATE TABLE TV_PriceList (
   PriceListId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   CatPriceAId INT NOT NULL,
@@ -599,7 +599,7 @@ CREATE TABLE TV_PayType_Res (
   UNIQUE KEY UX_TV_PayType_Res (PayTypeTvRecId, CultureId)
 );
 
--- T12 Hot-offer rotators and their items. An item (TV_RotatorHot) belongs to its rotator through
+-- Hot-offer rotators and their items. An item (TV_RotatorHot) belongs to its rotator through
 -- RotatorTvRecId and offers a hotel (HotelTvRecId) or a tour (HolpackTvRecId); CurrencyId is the currency's
 -- TvRecId, as the tour operator's back office sends it.
 CREATE TABLE TV_Rotator (
@@ -661,7 +661,7 @@ CREATE TABLE TV_RotatorHot (
   KEY IX_TV_RotatorHot_RotatorTvRecId (RotatorTvRecId)
 );
 
--- T13 Table synchronisation log and videos.
+-- Table synchronisation log and videos.
 CREATE TABLE TV_TableSynch (
   TableSynchId INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   TransformOrderIndex SMALLINT,
@@ -701,13 +701,13 @@ CREATE TABLE TV_Videos (
 );
 
 -- ---------------------------------------------------------------------------------------------------------
--- Procedures of the data classes (002 TV/*DataContext) and of SqlDataAccessDataContext
+-- Procedures of the data classes (src/TV/*DataContext) and of SqlDataAccessDataContext
 -- For a record with names: GetList, GetById and GetByTvRecId return the records that have a name in CultureId;
 -- Insert, UpdById and UpdByTvRecId also write the object's name in its CultureId; UpdResById changes a name
 -- that exists; DelByTvRecId and DelById delete the record with its names; DelResById deletes one name.
 -- ---------------------------------------------------------------------------------------------------------
 
--- T5 holiday packages and tours
+-- Holiday packages and tours
 DELIMITER //
 CREATE PROCEDURE TV_Holpack_InsertRes(
   IN HolpackTvRecId INT, IN CultureId INT, IN HolpackName VARCHAR(50), OUT ReturnValue INT)
@@ -1485,7 +1485,7 @@ BEGIN
 END//
 DELIMITER ;
 
--- T6 locations, destinations, search lists and auto-complete
+-- Locations, destinations, search lists and auto-complete
 DELIMITER //
 CREATE PROCEDURE TV_Location_InsertRes(
   IN LocationTvRecId INT, IN ContinentName VARCHAR(60), IN CultureId INT, IN LocationName VARCHAR(50),
@@ -1968,7 +1968,7 @@ BEGIN
 END//
 DELIMITER ;
 
--- T7 excursions and T8 transfers
+-- Excursions and transfers
 DELIMITER //
 CREATE PROCEDURE TV_Excursion_InsertRes(
   IN ExcursionTvRecId INT, IN CultureId INT, IN ExcursionName VARCHAR(50), OUT ReturnValue INT)
@@ -2459,7 +2459,7 @@ BEGIN
 END//
 DELIMITER ;
 
--- T9 flights
+-- Flights
 DELIMITER //
 CREATE PROCEDURE TV_FlightDay_Insert(
   IN AccomNight VARCHAR(100), IN ArrCityTvRecId INT, IN DepCityTvRecId INT, IN FlyDate DATETIME(3),
@@ -2587,7 +2587,7 @@ BEGIN
 END//
 DELIMITER ;
 
--- T10 reservations and customers
+-- Reservations and customers
 DELIMITER //
 CREATE PROCEDURE TV_Reservation_Insert(
   IN CreateDate DATETIME(3), IN PaymentId INT, IN SiteMemberId INT, OUT ReturnValue INT)
@@ -2738,7 +2738,7 @@ BEGIN
 END//
 DELIMITER ;
 
--- T11 price lists, currencies and payment types
+-- Price lists, currencies and payment types
 DELIMITER //
 CREATE PROCEDURE TV_PriceList_Insert(
   IN BoardId INT, IN CalcSalePrice DECIMAL(18,2), IN CatPackId INT, IN CatPriceAId INT,
@@ -3078,7 +3078,7 @@ BEGIN
 END//
 DELIMITER ;
 
--- T12 hot-offer rotators
+-- Hot-offer rotators
 DELIMITER //
 CREATE PROCEDURE TV_Rotator_Insert(
   IN BeginDate DATETIME(3), IN CreateBy INT, IN CreateDate DATETIME(3), IN EndDate DATETIME(3), IN IDNo INT,
@@ -3351,7 +3351,7 @@ BEGIN
 END//
 DELIMITER ;
 
--- T13 table synchronisation and videos
+-- Table synchronisation and videos
 DELIMITER //
 CREATE PROCEDURE TV_TableSynch_Insert(
   IN B2CCache VARCHAR(50), IN B2CTableName VARCHAR(50), IN HasResource BOOLEAN, IN IsSucceed BOOLEAN,

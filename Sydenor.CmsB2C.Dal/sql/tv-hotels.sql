@@ -1,4 +1,4 @@
--- TV hotels area (jobs T1 to T4): hotels and their content (accommodations, allotments, boards and
+-- TV hotels area: hotels and their content (accommodations, allotments, boards and
 -- board contents, facilities, handicaps, media seasons, pictures and picture texts, presentations, text
 -- categories), rooms, boards and facilities. MariaDB 10.11, loaded into DEMOCMS after a fresh CREATE DATABASE.
 -- Tables follow the LINQ to SQL entity classes and the Bo classes of Sydenor.CmsB2C.Bo.TV. A record is kept under
@@ -529,7 +529,7 @@ CREATE TABLE TV_FacilityType (
 );
 
 -- ---------------------------------------------------------------------------------------------------------
--- Procedures of the data classes (002 TV/*DataContext)
+-- Procedures of the data classes (src/TV/*DataContext)
 -- For a record with names: GetList, GetById and GetByTvRecId return the records that have a name in CultureId;
 -- Insert, UpdById and UpdByTvRecId write the object's name in its CultureId; UpdResById changes a name that
 -- exists; DelByTvRecId deletes the record with its names, DelById the record alone.
