@@ -233,8 +233,7 @@ sealed class TypeInfo
                 bool positive = v.Byte() == 1;
                 var mag = new byte[16];
                 Array.Copy(v.Data, 1, mag, 0, Math.Min(16, len - 1));
-                var d = new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), !positive, Scale);
-                return d;
+                return new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), !positive, Scale);
             }
             case 0x24: return new Guid(v.Data);
             case 0x28: return DateFrom(v.Data, 0);
@@ -327,9 +326,8 @@ sealed class TypeInfo
             {
                 var sd = new SqlDecimal(Math.Round(Convert.ToDecimal(Plain(value), CultureInfo.InvariantCulture), Math.Min((int)Scale, 28)));
                 sd = SqlDecimal.ConvertToPrecScale(sd, Math.Max(Precision, (byte)1), Scale);
-                int[] data = sd.Data;
                 w.Byte(17); w.Byte(sd.IsPositive ? 1 : 0);
-                foreach (int part in data) w.Int(part);
+                foreach (int part in sd.Data) w.Int(part);
                 return;
             }
             case 0x24: w.Byte(16); w.Bytes(ToGuid(value).ToByteArray()); return;
