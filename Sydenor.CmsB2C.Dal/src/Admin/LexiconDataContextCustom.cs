@@ -48,7 +48,7 @@ namespace Sydenor.CmsB2C.Dal.Admin
         /// </summary>
         public static object GetLexiconByCode(string lexiconCode, string languageCode, char lexiconType)
         {
-            object lstMenus = null;
+            object lexiconText = null;
             Database database = DatabaseFactory.CreateDatabase();
             string sSql = "Admin_Lexicon_GetByCode";
             DbCommand dbCom = database.GetStoredProcCommand(sSql);
@@ -59,10 +59,10 @@ namespace Sydenor.CmsB2C.Dal.Admin
             {
                 if (reader.Read())
                 {
-                    lstMenus = reader[0].ToString();
+                    lexiconText = reader[0].ToString();
                 }
             }
-            return lstMenus;
+            return lexiconText;
         }
         /// <summary>
         /// Stores one text for a code, language and type. The procedure decides whether that is an

@@ -83,7 +83,7 @@ namespace Sydenor.CmsB2C.Dal.B2C
             Microsoft.Practices.EnterpriseLibrary.Data.Database db = Microsoft.Practices.EnterpriseLibrary.Data.DatabaseFactory.CreateDatabase();
             string dbCommandName = "B2C_Gallery_GetList";
             System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(dbCommandName);
-            dataSet = (System.Data.DataSet)db.ExecuteDataSet(dbCommand);
+            dataSet = db.ExecuteDataSet(dbCommand);
             return dataSet;
         }
 

@@ -24,16 +24,16 @@ public static class BoardDataContext
 		int res;
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_InsertRes";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
-		dB.AddInParameter(commnad, "BoardName", DbType.String, BoardName);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  CultureId);
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
+		dB.AddInParameter(command, "BoardName", DbType.String, BoardName);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  CultureId);
 
-		dB.AddOutParameter(commnad, "@ReturnValue", DbType.Int32, 4);
-		dB.ExecuteNonQuery(commnad);
+		dB.AddOutParameter(command, "@ReturnValue", DbType.Int32, 4);
+		dB.ExecuteNonQuery(command);
 
 		// Convert.ToInt32 throws on DBNull, so the procedure must always set @ReturnValue.
-		res = Convert.ToInt32(dB.GetParameterValue(commnad, "@ReturnValue"));
+		res = Convert.ToInt32(dB.GetParameterValue(command, "@ReturnValue"));
 		return res;
 	}
 	#endregion
@@ -44,23 +44,23 @@ public static class BoardDataContext
 		int res;
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_Insert";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
+		DbCommand command = dB.GetStoredProcCommand(spName);
 
 
-		dB.AddInParameter(commnad, "BoardCode", DbType.String, ObjBoard.BoardCode);
-		dB.AddInParameter(commnad, "BoardDesc", DbType.String, ObjBoard.BoardDesc);
-		dB.AddInParameter(commnad, "BoardDispNo", DbType.Int32,  ObjBoard.BoardDispNo);
-		dB.AddInParameter(commnad, "BoardShortName", DbType.String, ObjBoard.BoardShortName);
-		dB.AddInParameter(commnad, "BoardTvRecId", DbType.Int32,  ObjBoard.BoardTvRecId);
-		dB.AddInParameter(commnad, "CreateBy", DbType.Int32,  ObjBoard.CreateBy);
-		dB.AddInParameter(commnad, "CreateDate", DbType.DateTime,  ObjBoard.CreateDate);
-		dB.AddInParameter(commnad, "BoardName", DbType.String, ObjBoard.BoardName);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  ObjBoard.CultureId);
+		dB.AddInParameter(command, "BoardCode", DbType.String, ObjBoard.BoardCode);
+		dB.AddInParameter(command, "BoardDesc", DbType.String, ObjBoard.BoardDesc);
+		dB.AddInParameter(command, "BoardDispNo", DbType.Int32,  ObjBoard.BoardDispNo);
+		dB.AddInParameter(command, "BoardShortName", DbType.String, ObjBoard.BoardShortName);
+		dB.AddInParameter(command, "BoardTvRecId", DbType.Int32,  ObjBoard.BoardTvRecId);
+		dB.AddInParameter(command, "CreateBy", DbType.Int32,  ObjBoard.CreateBy);
+		dB.AddInParameter(command, "CreateDate", DbType.DateTime,  ObjBoard.CreateDate);
+		dB.AddInParameter(command, "BoardName", DbType.String, ObjBoard.BoardName);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  ObjBoard.CultureId);
 
-		dB.AddOutParameter(commnad, "@ReturnValue", DbType.Int32, 4);
-		dB.ExecuteNonQuery(commnad);
+		dB.AddOutParameter(command, "@ReturnValue", DbType.Int32, 4);
+		dB.ExecuteNonQuery(command);
 
-		res = Convert.ToInt32(dB.GetParameterValue(commnad, "@ReturnValue"));
+		res = Convert.ToInt32(dB.GetParameterValue(command, "@ReturnValue"));
 		return res;
 	}
 	#endregion
@@ -75,12 +75,12 @@ public static class BoardDataContext
 	{
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_UpdResById";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
-		dB.AddInParameter(commnad, "BoardName", DbType.String, BoardName);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  CultureId);
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
+		dB.AddInParameter(command, "BoardName", DbType.String, BoardName);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  CultureId);
 
-		dB.ExecuteNonQuery(commnad);		
+		dB.ExecuteNonQuery(command);		
 	}
 	#endregion
 
@@ -93,20 +93,20 @@ public static class BoardDataContext
 	{
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_UpdByTvRecId";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
+		DbCommand command = dB.GetStoredProcCommand(spName);
 
 
-		dB.AddInParameter(commnad, "BoardCode", DbType.String, ObjBoard.BoardCode);
-		dB.AddInParameter(commnad, "BoardDesc", DbType.String, ObjBoard.BoardDesc);
-		dB.AddInParameter(commnad, "BoardDispNo", DbType.Int32,  ObjBoard.BoardDispNo);
-		dB.AddInParameter(commnad, "BoardShortName", DbType.String, ObjBoard.BoardShortName);
-		dB.AddInParameter(commnad, "BoardTvRecId", DbType.Int32,  ObjBoard.BoardTvRecId);
-		dB.AddInParameter(commnad, "UpdateBy", DbType.Int32,  ObjBoard.UpdateBy);
-		dB.AddInParameter(commnad, "UpdateDate", DbType.DateTime,  ObjBoard.UpdateDate);
-		dB.AddInParameter(commnad, "BoardName", DbType.String, ObjBoard.BoardName);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  ObjBoard.CultureId);
+		dB.AddInParameter(command, "BoardCode", DbType.String, ObjBoard.BoardCode);
+		dB.AddInParameter(command, "BoardDesc", DbType.String, ObjBoard.BoardDesc);
+		dB.AddInParameter(command, "BoardDispNo", DbType.Int32,  ObjBoard.BoardDispNo);
+		dB.AddInParameter(command, "BoardShortName", DbType.String, ObjBoard.BoardShortName);
+		dB.AddInParameter(command, "BoardTvRecId", DbType.Int32,  ObjBoard.BoardTvRecId);
+		dB.AddInParameter(command, "UpdateBy", DbType.Int32,  ObjBoard.UpdateBy);
+		dB.AddInParameter(command, "UpdateDate", DbType.DateTime,  ObjBoard.UpdateDate);
+		dB.AddInParameter(command, "BoardName", DbType.String, ObjBoard.BoardName);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  ObjBoard.CultureId);
 
-		dB.ExecuteNonQuery(commnad);		
+		dB.ExecuteNonQuery(command);		
 	}
 	#endregion
 
@@ -119,21 +119,21 @@ public static class BoardDataContext
 	{
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_UpdById";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
+		DbCommand command = dB.GetStoredProcCommand(spName);
 
 
-		dB.AddInParameter(commnad, "BoardCode", DbType.String, ObjBoard.BoardCode);
-		dB.AddInParameter(commnad, "BoardDesc", DbType.String, ObjBoard.BoardDesc);
-		dB.AddInParameter(commnad, "BoardDispNo", DbType.Int32,  ObjBoard.BoardDispNo);
-		dB.AddInParameter(commnad, "BoardId", DbType.Int32,  ObjBoard.BoardId);
-		dB.AddInParameter(commnad, "BoardShortName", DbType.String, ObjBoard.BoardShortName);
-		dB.AddInParameter(commnad, "BoardTvRecId", DbType.Int32,  ObjBoard.BoardTvRecId);
-		dB.AddInParameter(commnad, "UpdateBy", DbType.Int32,  ObjBoard.UpdateBy);
-		dB.AddInParameter(commnad, "UpdateDate", DbType.DateTime,  ObjBoard.UpdateDate);
-		dB.AddInParameter(commnad, "BoardName", DbType.String, ObjBoard.BoardName);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  ObjBoard.CultureId);
+		dB.AddInParameter(command, "BoardCode", DbType.String, ObjBoard.BoardCode);
+		dB.AddInParameter(command, "BoardDesc", DbType.String, ObjBoard.BoardDesc);
+		dB.AddInParameter(command, "BoardDispNo", DbType.Int32,  ObjBoard.BoardDispNo);
+		dB.AddInParameter(command, "BoardId", DbType.Int32,  ObjBoard.BoardId);
+		dB.AddInParameter(command, "BoardShortName", DbType.String, ObjBoard.BoardShortName);
+		dB.AddInParameter(command, "BoardTvRecId", DbType.Int32,  ObjBoard.BoardTvRecId);
+		dB.AddInParameter(command, "UpdateBy", DbType.Int32,  ObjBoard.UpdateBy);
+		dB.AddInParameter(command, "UpdateDate", DbType.DateTime,  ObjBoard.UpdateDate);
+		dB.AddInParameter(command, "BoardName", DbType.String, ObjBoard.BoardName);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  ObjBoard.CultureId);
 
-		dB.ExecuteNonQuery(commnad);		
+		dB.ExecuteNonQuery(command);		
 	}
 	#endregion
 
@@ -142,10 +142,10 @@ public static class BoardDataContext
 	{
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_DelByTvRecId";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
 
-		dB.ExecuteNonQuery(commnad);		
+		dB.ExecuteNonQuery(command);		
 	}
 	#endregion
 
@@ -157,11 +157,11 @@ public static class BoardDataContext
 	{
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_DelResById";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  CultureId);
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  CultureId);
 
-		dB.ExecuteNonQuery(commnad);		
+		dB.ExecuteNonQuery(command);		
 	}
 	#endregion
 
@@ -170,10 +170,10 @@ public static class BoardDataContext
 	{
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_DelById";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "BoardId", DbType.Int32,  BoardId);
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "BoardId", DbType.Int32,  BoardId);
 
-		dB.ExecuteNonQuery(commnad);		
+		dB.ExecuteNonQuery(command);		
 	}
 	#endregion
 
@@ -188,11 +188,11 @@ public static class BoardDataContext
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_GetList";
 
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  CultureId);
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  CultureId);
 
 
-		using (IDataReader dataReader = dB.ExecuteReader(commnad))
+		using (IDataReader dataReader = dB.ExecuteReader(command))
 		{
 			while (dataReader.Read())
 				Item.Add(Populate(dataReader));
@@ -213,11 +213,11 @@ public static class BoardDataContext
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_Board_GetListWithDefaultCulture";
 
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32, CultureId);
-		dB.AddInParameter(commnad, "DefaultCultureId", DbType.Int32, DefaultCultureId);
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "CultureId", DbType.Int32, CultureId);
+		dB.AddInParameter(command, "DefaultCultureId", DbType.Int32, DefaultCultureId);
 
-		using (IDataReader dataReader = dB.ExecuteReader(commnad))
+		using (IDataReader dataReader = dB.ExecuteReader(command))
 		{
 			while (dataReader.Read())
 				Item.Add(Populate(dataReader));
@@ -233,11 +233,11 @@ public static class BoardDataContext
 		Database dB = DatabaseFactory.CreateDatabase();
 		string spName = "TV_Board_GetListWithDefaultCulture";
 
-		DbCommand commnad = dB.GetStoredProcCommand(spName);		
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  CultureId);
-		dB.AddInParameter(commnad, "DefaultCultureId", DbType.Int32,  DefaultCultureId);
+		DbCommand command = dB.GetStoredProcCommand(spName);		
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  CultureId);
+		dB.AddInParameter(command, "DefaultCultureId", DbType.Int32,  DefaultCultureId);
 
-		ds = dB.ExecuteDataSet(commnad);
+		ds = dB.ExecuteDataSet(command);
 		return ds;
 	}
 	#endregion
@@ -252,10 +252,10 @@ public static class BoardDataContext
 		Database dB = DatabaseFactory.CreateDatabase();
 		string spName = "TV_Board_GetList";
 
-		DbCommand commnad = dB.GetStoredProcCommand(spName);		
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  CultureId);
+		DbCommand command = dB.GetStoredProcCommand(spName);		
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  CultureId);
 
-		ds = dB.ExecuteDataSet(commnad);
+		ds = dB.ExecuteDataSet(command);
 		return ds;
 	}
 	#endregion
@@ -269,10 +269,10 @@ public static class BoardDataContext
 		Board Item = null;
 		Database dB = DatabaseFactory.CreateDatabase();
 		string spName = "TV_Board_GetByTvRecId";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  CultureId);
-		using (IDataReader dataReader = dB.ExecuteReader(commnad))
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "BoardTvRecId", DbType.Int32,  BoardTvRecId);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  CultureId);
+		using (IDataReader dataReader = dB.ExecuteReader(command))
 		{
 			if (dataReader.Read())
 				Item = Populate(dataReader);
@@ -290,10 +290,10 @@ public static class BoardDataContext
 		Board Item = null;
 		Database dB = DatabaseFactory.CreateDatabase();
 		string spName = "TV_Board_GetById";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "BoardId", DbType.Int32,  BoardId);
-		dB.AddInParameter(commnad, "CultureId", DbType.Int32,  CultureId);
-		using (IDataReader dataReader = dB.ExecuteReader(commnad))
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "BoardId", DbType.Int32,  BoardId);
+		dB.AddInParameter(command, "CultureId", DbType.Int32,  CultureId);
+		using (IDataReader dataReader = dB.ExecuteReader(command))
 		{
 			if (dataReader.Read())
 				Item = Populate(dataReader);

@@ -23,20 +23,20 @@ public static class CharterFlightDaysDataContext
 		int res;
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_CharterFlightDays_Insert";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
+		DbCommand command = dB.GetStoredProcCommand(spName);
 
 
-		dB.AddInParameter(commnad, "FromDate", DbType.DateTime,  ObjCharterFlightDays.FromDate);
-		dB.AddInParameter(commnad, "LocationId", DbType.Int32,  ObjCharterFlightDays.LocationId);
+		dB.AddInParameter(command, "FromDate", DbType.DateTime,  ObjCharterFlightDays.FromDate);
+		dB.AddInParameter(command, "LocationId", DbType.Int32,  ObjCharterFlightDays.LocationId);
 		// Nights travels as a string. The custom date lookups split it on commas into numbers, as
 		// in "7,10,14".
-		dB.AddInParameter(commnad, "Nights", DbType.String, ObjCharterFlightDays.Nights);
-		dB.AddInParameter(commnad, "ToDate", DbType.DateTime,  ObjCharterFlightDays.ToDate);
+		dB.AddInParameter(command, "Nights", DbType.String, ObjCharterFlightDays.Nights);
+		dB.AddInParameter(command, "ToDate", DbType.DateTime,  ObjCharterFlightDays.ToDate);
 
-		dB.AddOutParameter(commnad, "@ReturnValue", DbType.Int32, 4);
-		dB.ExecuteNonQuery(commnad);
+		dB.AddOutParameter(command, "@ReturnValue", DbType.Int32, 4);
+		dB.ExecuteNonQuery(command);
 
-		res = Convert.ToInt32(dB.GetParameterValue(commnad, "@ReturnValue"));
+		res = Convert.ToInt32(dB.GetParameterValue(command, "@ReturnValue"));
 		return res;
 	}
 	#endregion
@@ -50,16 +50,16 @@ public static class CharterFlightDaysDataContext
 	{
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_CharterFlightDays_UpdById";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
+		DbCommand command = dB.GetStoredProcCommand(spName);
 
 
-		dB.AddInParameter(commnad, "CharterFlightDaysId", DbType.Int32,  ObjCharterFlightDays.CharterFlightDaysId);
-		dB.AddInParameter(commnad, "FromDate", DbType.DateTime,  ObjCharterFlightDays.FromDate);
-		dB.AddInParameter(commnad, "LocationId", DbType.Int32,  ObjCharterFlightDays.LocationId);
-		dB.AddInParameter(commnad, "Nights", DbType.String, ObjCharterFlightDays.Nights);
-		dB.AddInParameter(commnad, "ToDate", DbType.DateTime,  ObjCharterFlightDays.ToDate);
+		dB.AddInParameter(command, "CharterFlightDaysId", DbType.Int32,  ObjCharterFlightDays.CharterFlightDaysId);
+		dB.AddInParameter(command, "FromDate", DbType.DateTime,  ObjCharterFlightDays.FromDate);
+		dB.AddInParameter(command, "LocationId", DbType.Int32,  ObjCharterFlightDays.LocationId);
+		dB.AddInParameter(command, "Nights", DbType.String, ObjCharterFlightDays.Nights);
+		dB.AddInParameter(command, "ToDate", DbType.DateTime,  ObjCharterFlightDays.ToDate);
 
-		dB.ExecuteNonQuery(commnad);		
+		dB.ExecuteNonQuery(command);		
 	}
 	#endregion
 
@@ -68,10 +68,10 @@ public static class CharterFlightDaysDataContext
 	{
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_CharterFlightDays_DelById";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "CharterFlightDaysId", DbType.Int32,  CharterFlightDaysId);
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "CharterFlightDaysId", DbType.Int32,  CharterFlightDaysId);
 
-		dB.ExecuteNonQuery(commnad);		
+		dB.ExecuteNonQuery(command);		
 	}
 	#endregion
 
@@ -86,10 +86,10 @@ public static class CharterFlightDaysDataContext
 		Database dB = DatabaseFactory.CreateDatabase(); 
 		string spName = "TV_CharterFlightDays_GetList";
 
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
+		DbCommand command = dB.GetStoredProcCommand(spName);
 
 
-		using (IDataReader dataReader = dB.ExecuteReader(commnad))
+		using (IDataReader dataReader = dB.ExecuteReader(command))
 		{
 			while (dataReader.Read())
 				Item.Add(Populate(dataReader));
@@ -104,9 +104,9 @@ public static class CharterFlightDaysDataContext
 		DataSet ds = null;
 		Database dB = DatabaseFactory.CreateDatabase();
 		string spName = "TV_CharterFlightDays_GetList";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
+		DbCommand command = dB.GetStoredProcCommand(spName);
 
-		ds = dB.ExecuteDataSet(commnad);
+		ds = dB.ExecuteDataSet(command);
 		return ds;
 	}
 	#endregion
@@ -120,9 +120,9 @@ public static class CharterFlightDaysDataContext
 		CharterFlightDays Item = null;
 		Database dB = DatabaseFactory.CreateDatabase();
 		string spName = "TV_CharterFlightDays_GetById";
-		DbCommand commnad = dB.GetStoredProcCommand(spName);
-		dB.AddInParameter(commnad, "CharterFlightDaysId", DbType.Int32,  CharterFlightDaysId);
-		using (IDataReader dataReader = dB.ExecuteReader(commnad))
+		DbCommand command = dB.GetStoredProcCommand(spName);
+		dB.AddInParameter(command, "CharterFlightDaysId", DbType.Int32,  CharterFlightDaysId);
+		using (IDataReader dataReader = dB.ExecuteReader(command))
 		{
 			if (dataReader.Read())
 				Item = Populate(dataReader);

@@ -19,12 +19,12 @@ public static class CharterFlightDaysDataContextCustom
         CharterFlightDays Item = null;
         Database dB = DatabaseFactory.CreateDatabase();
         string spName = "TV_CharterFlightDays_GetByFromToDateAndNights";
-        DbCommand commnad = dB.GetStoredProcCommand(spName);
-        dB.AddInParameter(commnad, "FromDate", DbType.DateTime, dt1);
-        dB.AddInParameter(commnad, "ToDate", DbType.DateTime, dt2);
-        dB.AddInParameter(commnad, "Nights", DbType.String, nights);
+        DbCommand command = dB.GetStoredProcCommand(spName);
+        dB.AddInParameter(command, "FromDate", DbType.DateTime, dt1);
+        dB.AddInParameter(command, "ToDate", DbType.DateTime, dt2);
+        dB.AddInParameter(command, "Nights", DbType.String, nights);
         
-        using (IDataReader dataReader = dB.ExecuteReader(commnad))
+        using (IDataReader dataReader = dB.ExecuteReader(command))
         {
             if (dataReader.Read())
                 Item = CharterFlightDaysDataContext.Populate(dataReader);
@@ -39,8 +39,8 @@ public static class CharterFlightDaysDataContextCustom
         Database dB = DatabaseFactory.CreateDatabase();
         string spName = "TV_CharterFlightDays_GetByExistsLocationAndRecId";
 
-        DbCommand commnad = dB.GetStoredProcCommand(spName);
-        return dB.ExecuteDataSet(commnad);
+        DbCommand command = dB.GetStoredProcCommand(spName);
+        return dB.ExecuteDataSet(command);
     }
 #endregion
 
@@ -79,12 +79,12 @@ public static class CharterFlightDaysDataContextCustom
                                 ) k Where RowNumber=1 ";
 
             Database dB = DatabaseFactory.CreateDatabase();
-            DbCommand commnad = dB.GetSqlStringCommand(query);
-			dB.AddInParameter(commnad, "DepCity", DbType.Int32, depCity);
-			dB.AddInParameter(commnad, "Location", DbType.Int32, hotelLocation);
-			dB.AddInParameter(commnad, "DepartureDate", DbType.DateTime ,departureDate);
+            DbCommand command = dB.GetSqlStringCommand(query);
+			dB.AddInParameter(command, "DepCity", DbType.Int32, depCity);
+			dB.AddInParameter(command, "Location", DbType.Int32, hotelLocation);
+			dB.AddInParameter(command, "DepartureDate", DbType.DateTime ,departureDate);
 
-            using (IDataReader dataReader = dB.ExecuteReader(commnad))
+            using (IDataReader dataReader = dB.ExecuteReader(command))
             {
         		// Only the first row read is used. With several locations and no ORDER BY, which
         		// location comes first is not fixed.
@@ -130,20 +130,20 @@ public static class CharterFlightDaysDataContextCustom
                                 ) k Where RowNumber=1 ";
 
             Database dB = DatabaseFactory.CreateDatabase();
-            DbCommand commnad = dB.GetSqlStringCommand(query);
-			dB.AddInParameter(commnad, "DepCity", DbType.Int32, depCity);
-			dB.AddInParameter(commnad, "DepartureDate", DbType.DateTime, departureDate);
+            DbCommand command = dB.GetSqlStringCommand(query);
+			dB.AddInParameter(command, "DepCity", DbType.Int32, depCity);
+			dB.AddInParameter(command, "DepartureDate", DbType.DateTime, departureDate);
 
-            using (IDataReader dataReader = dB.ExecuteReader(commnad))
+            using (IDataReader dataReader = dB.ExecuteReader(command))
             {
-                string id="";
+                string firstNights="";
                 while(dataReader.Read())
 				{
                     if(locationCount==0)
                     {
                     if (dataReader[0] != null)
                     {
-            			id=dataReader[0].ToString();
+            			firstNights=dataReader[0].ToString();
                         string[] val = dataReader[0].ToString().Split(',');
                         foreach(string str in val)
                         {
@@ -161,7 +161,7 @@ public static class CharterFlightDaysDataContextCustom
                     else
                     {
                 			if (dataReader[0] != null)
-                        		if(dataReader[0].ToString()==id)
+                        		if(dataReader[0].ToString()==firstNights)
                             		locationCount++;
                     }
                     

@@ -15,7 +15,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static ExcursionText GetByExcursionTvRecId(int ExcursionId)
         {
-            ExcursionText _ru = null;
+            ExcursionText excursionText = null;
 
             Database db = DatabaseFactory.CreateDatabase();
             string sqlCommand = "TV_ExcursionText_GetByExcursionTvRecId";
@@ -27,11 +27,11 @@ namespace Sydenor.CmsB2C.Dal.TV
             {
                 if (oReader.Read())
                 {
-                    _ru = ExcursionTextDataContext.Populate(oReader);
+                    excursionText = ExcursionTextDataContext.Populate(oReader);
                 }
             }
 
-            return _ru;
+            return excursionText;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// <returns>integer</returns>
         public static Int32 Insert(FacilityType ObjFacilityType)
         {
-            Int32 intIdenity = 0;
+            Int32 intIdentity = 0;
             // No database name is given, so the default database from the application
             // configuration is used.
             Database database = DatabaseFactory.CreateDatabase();
@@ -36,8 +36,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             // Read only after ExecuteNonQuery, because output values are filled in when the call
             // completes. If the procedure leaves @ReturnValue unset, it comes back as DBNull and
             // Convert.ToInt32 throws InvalidCastException instead of returning 0.
-            intIdenity = Convert.ToInt32(database.GetParameterValue(dbCommand, "@ReturnValue"));
-            return intIdenity;
+            intIdentity = Convert.ToInt32(database.GetParameterValue(dbCommand, "@ReturnValue"));
+            return intIdentity;
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             string sqlCommand = "TV_FacilityType_GetList";
 
             DbCommand dbCommand = database.GetStoredProcCommand(sqlCommand);
-            ds = (DataSet)database.ExecuteDataSet(dbCommand);
+            ds = database.ExecuteDataSet(dbCommand);
             return ds;
         }
 

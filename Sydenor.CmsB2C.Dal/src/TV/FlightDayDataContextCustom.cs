@@ -24,10 +24,10 @@ public static class FlightDayDataContextCustom
         List<Bo.TV.FlightDay> Item = new List<Bo.TV.FlightDay>();
         Database dB = DatabaseFactory.CreateDatabase();
         string spName = "TV_FlightDay_GetFlightDayByHotelLocation";
-        DbCommand commnad = dB.GetStoredProcCommand(spName);
+        DbCommand command = dB.GetStoredProcCommand(spName);
 
-        dB.AddInParameter(commnad, "HotelLocation", DbType.Int32, HotelLocationTvRecId);
-        using (IDataReader dataReader = dB.ExecuteReader(commnad))
+        dB.AddInParameter(command, "HotelLocation", DbType.Int32, HotelLocationTvRecId);
+        using (IDataReader dataReader = dB.ExecuteReader(command))
         {
             while (dataReader.Read())
                 Item.Add(FlightDayDataContext.Populate(dataReader));

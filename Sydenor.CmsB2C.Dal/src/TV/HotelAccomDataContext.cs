@@ -26,7 +26,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// <returns>integer</returns>
         public static Int32 InsertRes(Nullable<Int32> HotelAccomTvRecId, Nullable<Int32> CultureId, String HotelAccomName)
         {
-            Int32 intIdenity = 0;
+            Int32 intIdentity = 0;
             // No database name is given, so the default database from the application
             // configuration is used.
             Database database = DatabaseFactory.CreateDatabase();
@@ -44,8 +44,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             // Read only after ExecuteNonQuery, because output values are filled in when the call
             // completes. If the procedure leaves @ReturnValue unset, it comes back as DBNull and
             // Convert.ToInt32 throws InvalidCastException instead of returning 0.
-            intIdenity = Convert.ToInt32(database.GetParameterValue(dbCommand, "@ReturnValue"));
-            return intIdenity;
+            intIdentity = Convert.ToInt32(database.GetParameterValue(dbCommand, "@ReturnValue"));
+            return intIdentity;
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// <returns>integer</returns>
         public static Int32 Insert(HotelAccom ObjHotelAccom)
         {
-            Int32 intIdenity = 0;
+            Int32 intIdentity = 0;
             Database database = DatabaseFactory.CreateDatabase();
             string sqlCommand = "TV_HotelAccom_Insert";
 
@@ -88,8 +88,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             database.AddInParameter(dbCommand, "HotelAccomName", DbType.String, ObjHotelAccom.HotelAccomName);
             database.AddOutParameter(dbCommand, "@ReturnValue", DbType.Int32, 4);
             database.ExecuteNonQuery(dbCommand);
-            intIdenity = Convert.ToInt32(database.GetParameterValue(dbCommand, "@ReturnValue"));
-            return intIdenity;
+            intIdentity = Convert.ToInt32(database.GetParameterValue(dbCommand, "@ReturnValue"));
+            return intIdentity;
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             DbCommand dbCommand = database.GetStoredProcCommand(sqlCommand);
             database.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
             database.AddInParameter(dbCommand, "DefaultCultureId", DbType.Int32, DefaultCultureId);
-            ds = (DataSet)database.ExecuteDataSet(dbCommand);
+            ds = database.ExecuteDataSet(dbCommand);
             return ds;
         }
 
@@ -307,7 +307,7 @@ namespace Sydenor.CmsB2C.Dal.TV
 
             DbCommand dbCommand = database.GetStoredProcCommand(sqlCommand);
             database.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
-            ds = (DataSet)database.ExecuteDataSet(dbCommand);
+            ds = database.ExecuteDataSet(dbCommand);
             return ds;
         }
 

@@ -21,22 +21,22 @@ namespace Sydenor.CmsB2C.Dal.TV
             int ReturnValue;
             // With no name, CreateDatabase uses the default database from the application
             // configuration on every call.
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_InsertRes";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 
-		  sh.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId);
-		  sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
-		  sh.AddInParameter(dbCommand, "HotelBoardName", DbType.String, HotelBoardName);
+		  db.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId);
+		  db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
+		  db.AddInParameter(dbCommand, "HotelBoardName", DbType.String, HotelBoardName);
 
             // The name must match the one read back by GetParameterValue below; size 4 is the byte
             // width of an Int32.
-            sh.AddOutParameter(dbCommand, "@ReturnValue", DbType.Int32, 4);
-            sh.ExecuteNonQuery(dbCommand);
+            db.AddOutParameter(dbCommand, "@ReturnValue", DbType.Int32, 4);
+            db.ExecuteNonQuery(dbCommand);
             // The procedure must set @ReturnValue, because a NULL output value makes
             // Convert.ToInt32 throw instead of returning zero.
-            ReturnValue = Convert.ToInt32(sh.GetParameterValue(dbCommand, "@ReturnValue"));
+            ReturnValue = Convert.ToInt32(db.GetParameterValue(dbCommand, "@ReturnValue"));
             return ReturnValue;
         }
 
@@ -44,31 +44,31 @@ namespace Sydenor.CmsB2C.Dal.TV
         public static int Insert(HotelBoard ObjHotelBoard)
         {
             int ReturnValue;
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_Insert";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 
 		  // HotelBoardId is not sent, and UpdateBy and UpdateDate are left out; only the create
 		  // fields go in.
-		  sh.AddInParameter(dbCommand, "BoardCode", DbType.String, ObjHotelBoard.BoardCode); 
-		  sh.AddInParameter(dbCommand, "BoardTvRecId", DbType.Int32, ObjHotelBoard.BoardTvRecId); 
-		  sh.AddInParameter(dbCommand, "CreateBy", DbType.Int32, ObjHotelBoard.CreateBy); 
-		  sh.AddInParameter(dbCommand, "CreateDate", DbType.DateTime, ObjHotelBoard.CreateDate); 
+		  db.AddInParameter(dbCommand, "BoardCode", DbType.String, ObjHotelBoard.BoardCode); 
+		  db.AddInParameter(dbCommand, "BoardTvRecId", DbType.Int32, ObjHotelBoard.BoardTvRecId); 
+		  db.AddInParameter(dbCommand, "CreateBy", DbType.Int32, ObjHotelBoard.CreateBy); 
+		  db.AddInParameter(dbCommand, "CreateDate", DbType.DateTime, ObjHotelBoard.CreateDate); 
 		  // DispNo is sent as Int16, so its value must fit in -32768 to 32767, although Populate
 		  // reads it back as an int.
-		  sh.AddInParameter(dbCommand, "DispNo", DbType.Int16, ObjHotelBoard.DispNo); 
-		  sh.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, ObjHotelBoard.HotelBoardTvRecId); 
-		  sh.AddInParameter(dbCommand, "HotelCode", DbType.String, ObjHotelBoard.HotelCode); 
-		  sh.AddInParameter(dbCommand, "HotelTvRecId", DbType.Int32, ObjHotelBoard.HotelTvRecId); 
-		  sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, ObjHotelBoard.CultureId); 
-		  sh.AddInParameter(dbCommand, "HotelBoardName", DbType.String, ObjHotelBoard.HotelBoardName); 
+		  db.AddInParameter(dbCommand, "DispNo", DbType.Int16, ObjHotelBoard.DispNo); 
+		  db.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, ObjHotelBoard.HotelBoardTvRecId); 
+		  db.AddInParameter(dbCommand, "HotelCode", DbType.String, ObjHotelBoard.HotelCode); 
+		  db.AddInParameter(dbCommand, "HotelTvRecId", DbType.Int32, ObjHotelBoard.HotelTvRecId); 
+		  db.AddInParameter(dbCommand, "CultureId", DbType.Int32, ObjHotelBoard.CultureId); 
+		  db.AddInParameter(dbCommand, "HotelBoardName", DbType.String, ObjHotelBoard.HotelBoardName); 
 
             // The same output rule as in InsertRes applies: the procedure must fill this
             // parameter, and it must be read only after ExecuteNonQuery.
-            sh.AddOutParameter(dbCommand, "@ReturnValue", DbType.Int32, 4);
-            sh.ExecuteNonQuery(dbCommand);
-            ReturnValue = Convert.ToInt32(sh.GetParameterValue(dbCommand, "@ReturnValue"));
+            db.AddOutParameter(dbCommand, "@ReturnValue", DbType.Int32, 4);
+            db.ExecuteNonQuery(dbCommand);
+            ReturnValue = Convert.ToInt32(db.GetParameterValue(dbCommand, "@ReturnValue"));
 
             return ReturnValue;
         }
@@ -79,38 +79,38 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static void UpdResById(int? HotelBoardTvRecId, int? CultureId, string HotelBoardName)
         {
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_UpdResById";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 		
-                sh.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId); 
-		sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId); 
-		sh.AddInParameter(dbCommand, "HotelBoardName", DbType.String, HotelBoardName); 
+                db.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId); 
+		db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId); 
+		db.AddInParameter(dbCommand, "HotelBoardName", DbType.String, HotelBoardName); 
 
-            sh.ExecuteNonQuery(dbCommand);
+            db.ExecuteNonQuery(dbCommand);
         }
 
             
         public static void UpdByTvRecId(HotelBoard ObjHotelBoard)
         {
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_UpdByTvRecId";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 		
-                sh.AddInParameter(dbCommand, "BoardCode", DbType.String, ObjHotelBoard.BoardCode); 
-		sh.AddInParameter(dbCommand, "BoardTvRecId", DbType.Int32, ObjHotelBoard.BoardTvRecId); 
-		sh.AddInParameter(dbCommand, "DispNo", DbType.Int16, ObjHotelBoard.DispNo); 
-		sh.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, ObjHotelBoard.HotelBoardTvRecId); 
-		sh.AddInParameter(dbCommand, "HotelCode", DbType.String, ObjHotelBoard.HotelCode); 
-		sh.AddInParameter(dbCommand, "HotelTvRecId", DbType.Int32, ObjHotelBoard.HotelTvRecId); 
-		sh.AddInParameter(dbCommand, "UpdateBy", DbType.Int32, ObjHotelBoard.UpdateBy); 
-		sh.AddInParameter(dbCommand, "UpdateDate", DbType.DateTime, ObjHotelBoard.UpdateDate); 
-		sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, ObjHotelBoard.CultureId); 
-		sh.AddInParameter(dbCommand, "HotelBoardName", DbType.String, ObjHotelBoard.HotelBoardName); 
+                db.AddInParameter(dbCommand, "BoardCode", DbType.String, ObjHotelBoard.BoardCode); 
+		db.AddInParameter(dbCommand, "BoardTvRecId", DbType.Int32, ObjHotelBoard.BoardTvRecId); 
+		db.AddInParameter(dbCommand, "DispNo", DbType.Int16, ObjHotelBoard.DispNo); 
+		db.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, ObjHotelBoard.HotelBoardTvRecId); 
+		db.AddInParameter(dbCommand, "HotelCode", DbType.String, ObjHotelBoard.HotelCode); 
+		db.AddInParameter(dbCommand, "HotelTvRecId", DbType.Int32, ObjHotelBoard.HotelTvRecId); 
+		db.AddInParameter(dbCommand, "UpdateBy", DbType.Int32, ObjHotelBoard.UpdateBy); 
+		db.AddInParameter(dbCommand, "UpdateDate", DbType.DateTime, ObjHotelBoard.UpdateDate); 
+		db.AddInParameter(dbCommand, "CultureId", DbType.Int32, ObjHotelBoard.CultureId); 
+		db.AddInParameter(dbCommand, "HotelBoardName", DbType.String, ObjHotelBoard.HotelBoardName); 
 
-            sh.ExecuteNonQuery(dbCommand);
+            db.ExecuteNonQuery(dbCommand);
         }
 
             
@@ -120,37 +120,37 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static void UpdById(HotelBoard ObjHotelBoard)
         {
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_UpdById";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 		
-                sh.AddInParameter(dbCommand, "BoardCode", DbType.String, ObjHotelBoard.BoardCode); 
-		sh.AddInParameter(dbCommand, "BoardTvRecId", DbType.Int32, ObjHotelBoard.BoardTvRecId); 
-		sh.AddInParameter(dbCommand, "DispNo", DbType.Int16, ObjHotelBoard.DispNo); 
-		sh.AddInParameter(dbCommand, "HotelBoardId", DbType.Int32, ObjHotelBoard.HotelBoardId); 
-		sh.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, ObjHotelBoard.HotelBoardTvRecId); 
-		sh.AddInParameter(dbCommand, "HotelCode", DbType.String, ObjHotelBoard.HotelCode); 
-		sh.AddInParameter(dbCommand, "HotelTvRecId", DbType.Int32, ObjHotelBoard.HotelTvRecId); 
-		sh.AddInParameter(dbCommand, "UpdateBy", DbType.Int32, ObjHotelBoard.UpdateBy); 
-		sh.AddInParameter(dbCommand, "UpdateDate", DbType.DateTime, ObjHotelBoard.UpdateDate); 
-		sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, ObjHotelBoard.CultureId); 
-		sh.AddInParameter(dbCommand, "HotelBoardName", DbType.String, ObjHotelBoard.HotelBoardName); 
+                db.AddInParameter(dbCommand, "BoardCode", DbType.String, ObjHotelBoard.BoardCode); 
+		db.AddInParameter(dbCommand, "BoardTvRecId", DbType.Int32, ObjHotelBoard.BoardTvRecId); 
+		db.AddInParameter(dbCommand, "DispNo", DbType.Int16, ObjHotelBoard.DispNo); 
+		db.AddInParameter(dbCommand, "HotelBoardId", DbType.Int32, ObjHotelBoard.HotelBoardId); 
+		db.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, ObjHotelBoard.HotelBoardTvRecId); 
+		db.AddInParameter(dbCommand, "HotelCode", DbType.String, ObjHotelBoard.HotelCode); 
+		db.AddInParameter(dbCommand, "HotelTvRecId", DbType.Int32, ObjHotelBoard.HotelTvRecId); 
+		db.AddInParameter(dbCommand, "UpdateBy", DbType.Int32, ObjHotelBoard.UpdateBy); 
+		db.AddInParameter(dbCommand, "UpdateDate", DbType.DateTime, ObjHotelBoard.UpdateDate); 
+		db.AddInParameter(dbCommand, "CultureId", DbType.Int32, ObjHotelBoard.CultureId); 
+		db.AddInParameter(dbCommand, "HotelBoardName", DbType.String, ObjHotelBoard.HotelBoardName); 
 
-            sh.ExecuteNonQuery(dbCommand);
+            db.ExecuteNonQuery(dbCommand);
         }
 
         
         public static void DelByTvRecId(int? HotelBoardTvRecId)
         {
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_DelByTvRecId";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 		
-            sh.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId); 
+            db.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId); 
 
-            sh.ExecuteNonQuery(dbCommand);
+            db.ExecuteNonQuery(dbCommand);
         }
 
         
@@ -159,28 +159,28 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static void DelResById(int? HotelBoardTvRecId, int CultureId)
         {
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_DelResById";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 		
-            sh.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId); 
-		sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId); 
+            db.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId); 
+		db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId); 
 
-            sh.ExecuteNonQuery(dbCommand);
+            db.ExecuteNonQuery(dbCommand);
         }
 
         
         public static void DelById(int? HotelBoardId)
         {
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_DelById";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 		
-            sh.AddInParameter(dbCommand, "HotelBoardId", DbType.Int32, HotelBoardId); 
+            db.AddInParameter(dbCommand, "HotelBoardId", DbType.Int32, HotelBoardId); 
 
-            sh.ExecuteNonQuery(dbCommand);
+            db.ExecuteNonQuery(dbCommand);
         }
 
 
@@ -188,16 +188,16 @@ namespace Sydenor.CmsB2C.Dal.TV
         {
 
             List<HotelBoard> HotelBoardList = new List<HotelBoard>();
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_GetList";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 
-            sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
+            db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
 
             // The using block disposes the reader even if Populate throws partway through the
             // rows; the result is an empty list when no rows come back.
-            using (IDataReader reader = sh.ExecuteReader(dbCommand))
+            using (IDataReader reader = db.ExecuteReader(dbCommand))
             {
                  while (reader.Read())
                    HotelBoardList.Add(Populate(reader));
@@ -214,15 +214,15 @@ namespace Sydenor.CmsB2C.Dal.TV
         {
 
             List<HotelBoard> HotelBoardList = new List<HotelBoard>();
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_GetListWithDefaultCulture";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 
-            sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
-            sh.AddInParameter(dbCommand, "DefaultCultureId", DbType.Int32, DefaultCultureId);
+            db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
+            db.AddInParameter(dbCommand, "DefaultCultureId", DbType.Int32, DefaultCultureId);
 
-            using (IDataReader reader = sh.ExecuteReader(dbCommand))
+            using (IDataReader reader = db.ExecuteReader(dbCommand))
             {
                  while (reader.Read())
                    HotelBoardList.Add(Populate(reader));
@@ -239,15 +239,15 @@ namespace Sydenor.CmsB2C.Dal.TV
         {
 
             DataSet DsHotelBoard = null;
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_GetListWithDefaultCulture";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 
-            sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
-            sh.AddInParameter(dbCommand, "DefaultCultureId", DbType.Int32, DefaultCultureId);
+            db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
+            db.AddInParameter(dbCommand, "DefaultCultureId", DbType.Int32, DefaultCultureId);
 
-            DsHotelBoard = sh.ExecuteDataSet(dbCommand);
+            DsHotelBoard = db.ExecuteDataSet(dbCommand);
             return DsHotelBoard;
         }
 
@@ -260,14 +260,14 @@ namespace Sydenor.CmsB2C.Dal.TV
         {
 
             DataSet DsHotelBoard = null;
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_GetList";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 
-            sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
+            db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId);
 
-            DsHotelBoard = sh.ExecuteDataSet(dbCommand);
+            DsHotelBoard = db.ExecuteDataSet(dbCommand);
             return DsHotelBoard;
         }
 
@@ -276,15 +276,15 @@ namespace Sydenor.CmsB2C.Dal.TV
         {
 
             HotelBoard objHotelBoard = null;
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_GetByTvRecId";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 
-            sh.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId);
-		sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId); 
+            db.AddInParameter(dbCommand, "HotelBoardTvRecId", DbType.Int32, HotelBoardTvRecId);
+		db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId); 
 
-            using (IDataReader reader = sh.ExecuteReader(dbCommand))
+            using (IDataReader reader = db.ExecuteReader(dbCommand))
             {
                  // Only the first row is read, so this returns null when nothing matches and
                  // ignores any further rows.
@@ -299,15 +299,15 @@ namespace Sydenor.CmsB2C.Dal.TV
         {
 
             HotelBoard objHotelBoard = null;
-            Database sh = DatabaseFactory.CreateDatabase();
+            Database db = DatabaseFactory.CreateDatabase();
             string storedProcName = "TV_HotelBoard_GetById";
 
-            System.Data.Common.DbCommand dbCommand = sh.GetStoredProcCommand(storedProcName);
+            System.Data.Common.DbCommand dbCommand = db.GetStoredProcCommand(storedProcName);
 
-            sh.AddInParameter(dbCommand, "HotelBoardId", DbType.Int32, HotelBoardId);
-		sh.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId); 
+            db.AddInParameter(dbCommand, "HotelBoardId", DbType.Int32, HotelBoardId);
+		db.AddInParameter(dbCommand, "CultureId", DbType.Int32, CultureId); 
 
-            using (IDataReader reader = sh.ExecuteReader(dbCommand))
+            using (IDataReader reader = db.ExecuteReader(dbCommand))
             {
                  // As in GetByTvRecId, this returns null for no match and takes only the first
                  // row.

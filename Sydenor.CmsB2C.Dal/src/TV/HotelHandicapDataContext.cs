@@ -29,9 +29,9 @@ namespace Sydenor.CmsB2C.Dal.TV
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
             // Parameters are bound by name, not position. The names here must match the
             // procedure's parameter names, and their order is free.
-            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, (object)HotelHandicapTvRecId);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
-            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, (object)HotelHandicapName);
+            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, HotelHandicapTvRecId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, HotelHandicapName);
             // The procedure must declare @ReturnValue as an OUTPUT parameter and assign it. The
             // size 4 is the byte width of an Int32. If it stays NULL, Convert.ToInt32 throws on
             // the DBNull instead of returning 0.
@@ -46,13 +46,13 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_Insert";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "BeginDate", DbType.DateTime, (object)ObjHotelHandicap.BeginDate);
-            oDatabase.AddInParameter(cmd, "EndDate", DbType.DateTime, (object)ObjHotelHandicap.EndDate);
-            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, (object)ObjHotelHandicap.HotelHandicapTvRecId);
-            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, (object)ObjHotelHandicap.HotelTvRecId);
-            oDatabase.AddInParameter(cmd, "MarketTvRecId", DbType.Int32, (object)ObjHotelHandicap.MarketTvRecId);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)ObjHotelHandicap.CultureId);
-            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, (object)ObjHotelHandicap.HotelHandicapName);
+            oDatabase.AddInParameter(cmd, "BeginDate", DbType.DateTime, ObjHotelHandicap.BeginDate);
+            oDatabase.AddInParameter(cmd, "EndDate", DbType.DateTime, ObjHotelHandicap.EndDate);
+            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, ObjHotelHandicap.HotelHandicapTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, ObjHotelHandicap.HotelTvRecId);
+            oDatabase.AddInParameter(cmd, "MarketTvRecId", DbType.Int32, ObjHotelHandicap.MarketTvRecId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, ObjHotelHandicap.CultureId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, ObjHotelHandicap.HotelHandicapName);
             // Same contract as in InsertRes: an unassigned @ReturnValue makes the conversion below
             // throw.
             oDatabase.AddOutParameter(cmd, "@ReturnValue", DbType.Int32, 4);
@@ -65,9 +65,9 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_UpdResById";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, (object)HotelHandicapTvRecId);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
-            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, (object)HotelHandicapName);
+            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, HotelHandicapTvRecId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, HotelHandicapName);
             oDatabase.ExecuteNonQuery(cmd);
         }
         /// <summary>
@@ -79,13 +79,13 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_UpdByTvRecId";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "BeginDate", DbType.DateTime, (object)ObjHotelHandicap.BeginDate);
-            oDatabase.AddInParameter(cmd, "EndDate", DbType.DateTime, (object)ObjHotelHandicap.EndDate);
-            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, (object)ObjHotelHandicap.HotelHandicapTvRecId);
-            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, (object)ObjHotelHandicap.HotelTvRecId);
-            oDatabase.AddInParameter(cmd, "MarketTvRecId", DbType.Int32, (object)ObjHotelHandicap.MarketTvRecId);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)ObjHotelHandicap.CultureId);
-            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, (object)ObjHotelHandicap.HotelHandicapName);
+            oDatabase.AddInParameter(cmd, "BeginDate", DbType.DateTime, ObjHotelHandicap.BeginDate);
+            oDatabase.AddInParameter(cmd, "EndDate", DbType.DateTime, ObjHotelHandicap.EndDate);
+            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, ObjHotelHandicap.HotelHandicapTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, ObjHotelHandicap.HotelTvRecId);
+            oDatabase.AddInParameter(cmd, "MarketTvRecId", DbType.Int32, ObjHotelHandicap.MarketTvRecId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, ObjHotelHandicap.CultureId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, ObjHotelHandicap.HotelHandicapName);
             oDatabase.ExecuteNonQuery(cmd);
         }
         public static void UpdById(HotelHandicap ObjHotelHandicap)
@@ -93,14 +93,14 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_UpdById";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "BeginDate", DbType.DateTime, (object)ObjHotelHandicap.BeginDate);
-            oDatabase.AddInParameter(cmd, "EndDate", DbType.DateTime, (object)ObjHotelHandicap.EndDate);
-            oDatabase.AddInParameter(cmd, "HotelHandicapId", DbType.Int32, (object)ObjHotelHandicap.HotelHandicapId);
-            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, (object)ObjHotelHandicap.HotelHandicapTvRecId);
-            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, (object)ObjHotelHandicap.HotelTvRecId);
-            oDatabase.AddInParameter(cmd, "MarketTvRecId", DbType.Int32, (object)ObjHotelHandicap.MarketTvRecId);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)ObjHotelHandicap.CultureId);
-            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, (object)ObjHotelHandicap.HotelHandicapName);
+            oDatabase.AddInParameter(cmd, "BeginDate", DbType.DateTime, ObjHotelHandicap.BeginDate);
+            oDatabase.AddInParameter(cmd, "EndDate", DbType.DateTime, ObjHotelHandicap.EndDate);
+            oDatabase.AddInParameter(cmd, "HotelHandicapId", DbType.Int32, ObjHotelHandicap.HotelHandicapId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, ObjHotelHandicap.HotelHandicapTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, ObjHotelHandicap.HotelTvRecId);
+            oDatabase.AddInParameter(cmd, "MarketTvRecId", DbType.Int32, ObjHotelHandicap.MarketTvRecId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, ObjHotelHandicap.CultureId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapName", DbType.String, ObjHotelHandicap.HotelHandicapName);
             oDatabase.ExecuteNonQuery(cmd);
         }
         public static void DelByTvRecId(System.Nullable<int> HotelHandicapTvRecId)
@@ -108,7 +108,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_DelByTvRecId";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, (object)HotelHandicapTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, HotelHandicapTvRecId);
             oDatabase.ExecuteNonQuery(cmd);
         }
         /// <summary>
@@ -120,8 +120,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_DelResById";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, (object)HotelHandicapTvRecId);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, HotelHandicapTvRecId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
             oDatabase.ExecuteNonQuery(cmd);
         }
         public static void DelById(System.Nullable<int> HotelHandicapId)
@@ -129,7 +129,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_DelById";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelHandicapId", DbType.Int32, (object)HotelHandicapId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapId", DbType.Int32, HotelHandicapId);
             oDatabase.ExecuteNonQuery(cmd);
         }
         /// <summary>
@@ -142,7 +142,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_GetList";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
             // Disposing the reader closes the connection it holds, so every row must be read
             // inside this block.
             using (IDataReader oReader = oDatabase.ExecuteReader(cmd))
@@ -162,8 +162,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_GetListWithDefaultCulture";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
-            oDatabase.AddInParameter(cmd, "DefaultCultureId", DbType.Int32, (object)DefaultCultureId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
+            oDatabase.AddInParameter(cmd, "DefaultCultureId", DbType.Int32, DefaultCultureId);
             using (IDataReader oReader = oDatabase.ExecuteReader(cmd))
             {
                 while (oReader.Read())
@@ -181,8 +181,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_GetListWithDefaultCulture";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
-            oDatabase.AddInParameter(cmd, "DefaultCultureId", DbType.Int32, (object)DefaultCultureId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
+            oDatabase.AddInParameter(cmd, "DefaultCultureId", DbType.Int32, DefaultCultureId);
             ds = oDatabase.ExecuteDataSet(cmd);
             return ds;
         }
@@ -192,7 +192,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_GetList";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
             ds = oDatabase.ExecuteDataSet(cmd);
             return ds;
         }
@@ -206,8 +206,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_GetByTvRecId";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, (object)HotelHandicapTvRecId);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapTvRecId", DbType.Int32, HotelHandicapTvRecId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
             using (IDataReader oReader = oDatabase.ExecuteReader(cmd))
             {
                 if (oReader.Read())
@@ -221,8 +221,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelHandicap_GetById";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelHandicapId", DbType.Int32, (object)HotelHandicapId);
-            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, (object)CultureId);
+            oDatabase.AddInParameter(cmd, "HotelHandicapId", DbType.Int32, HotelHandicapId);
+            oDatabase.AddInParameter(cmd, "CultureId", DbType.Int32, CultureId);
             using (IDataReader oReader = oDatabase.ExecuteReader(cmd))
             {
                 if (oReader.Read())

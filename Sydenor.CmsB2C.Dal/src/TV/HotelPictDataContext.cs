@@ -25,16 +25,16 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelPict_Insert";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "CreateBy", DbType.Int32, (object)ObjHotelPict.CreateBy);
-            oDatabase.AddInParameter(cmd, "CreateDate", DbType.DateTime, (object)ObjHotelPict.CreateDate);
+            oDatabase.AddInParameter(cmd, "CreateBy", DbType.Int32, ObjHotelPict.CreateBy);
+            oDatabase.AddInParameter(cmd, "CreateDate", DbType.DateTime, ObjHotelPict.CreateDate);
             // The display number travels as Int16, so it must fit in -32768..32767 even though
             // Populate reads it back through the int conversion.
-            oDatabase.AddInParameter(cmd, "HotelPictDispNo", DbType.Int16, (object)ObjHotelPict.HotelPictDispNo);
-            oDatabase.AddInParameter(cmd, "HotelPictStatus", DbType.String, (object)ObjHotelPict.HotelPictStatus);
-            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, (object)ObjHotelPict.HotelPictTvRecId);
-            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, (object)ObjHotelPict.HotelTvRecId);
-            oDatabase.AddInParameter(cmd, "SiteId", DbType.Int32, (object)ObjHotelPict.SiteId);
-            oDatabase.AddInParameter(cmd, "MediaTvRecId", DbType.Int32, (object)ObjHotelPict.MediaTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelPictDispNo", DbType.Int16, ObjHotelPict.HotelPictDispNo);
+            oDatabase.AddInParameter(cmd, "HotelPictStatus", DbType.String, ObjHotelPict.HotelPictStatus);
+            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, ObjHotelPict.HotelPictTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, ObjHotelPict.HotelTvRecId);
+            oDatabase.AddInParameter(cmd, "SiteId", DbType.Int32, ObjHotelPict.SiteId);
+            oDatabase.AddInParameter(cmd, "MediaTvRecId", DbType.Int32, ObjHotelPict.MediaTvRecId);
             // The procedure must assign this OUTPUT parameter. A NULL left in it makes
             // Convert.ToInt32 throw.
             oDatabase.AddOutParameter(cmd, "@ReturnValue", DbType.Int32, 4);
@@ -51,14 +51,14 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelPict_UpdByTvRecId";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelPictDispNo", DbType.Int16, (object)ObjHotelPict.HotelPictDispNo);
-            oDatabase.AddInParameter(cmd, "HotelPictStatus", DbType.String, (object)ObjHotelPict.HotelPictStatus);
-            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, (object)ObjHotelPict.HotelPictTvRecId);
-            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, (object)ObjHotelPict.HotelTvRecId);
-            oDatabase.AddInParameter(cmd, "SiteId", DbType.Int32, (object)ObjHotelPict.SiteId);
-            oDatabase.AddInParameter(cmd, "UpdateBy", DbType.Int32, (object)ObjHotelPict.UpdateBy);
-            oDatabase.AddInParameter(cmd, "UpdateDate", DbType.DateTime, (object)ObjHotelPict.UpdateDate);
-            oDatabase.AddInParameter(cmd, "MediaTvRecId", DbType.Int32, (object)ObjHotelPict.MediaTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelPictDispNo", DbType.Int16, ObjHotelPict.HotelPictDispNo);
+            oDatabase.AddInParameter(cmd, "HotelPictStatus", DbType.String, ObjHotelPict.HotelPictStatus);
+            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, ObjHotelPict.HotelPictTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, ObjHotelPict.HotelTvRecId);
+            oDatabase.AddInParameter(cmd, "SiteId", DbType.Int32, ObjHotelPict.SiteId);
+            oDatabase.AddInParameter(cmd, "UpdateBy", DbType.Int32, ObjHotelPict.UpdateBy);
+            oDatabase.AddInParameter(cmd, "UpdateDate", DbType.DateTime, ObjHotelPict.UpdateDate);
+            oDatabase.AddInParameter(cmd, "MediaTvRecId", DbType.Int32, ObjHotelPict.MediaTvRecId);
             oDatabase.ExecuteNonQuery(cmd);
         }
         /// <summary>
@@ -70,15 +70,15 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelPict_UpdById";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelPictDispNo", DbType.Int16, (object)ObjHotelPict.HotelPictDispNo);
-            oDatabase.AddInParameter(cmd, "HotelPictId", DbType.Int32, (object)ObjHotelPict.HotelPictId);
-            oDatabase.AddInParameter(cmd, "HotelPictStatus", DbType.String, (object)ObjHotelPict.HotelPictStatus);
-            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, (object)ObjHotelPict.HotelPictTvRecId);
-            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, (object)ObjHotelPict.HotelTvRecId);
-            oDatabase.AddInParameter(cmd, "SiteId", DbType.Int32, (object)ObjHotelPict.SiteId);
-            oDatabase.AddInParameter(cmd, "UpdateBy", DbType.Int32, (object)ObjHotelPict.UpdateBy);
-            oDatabase.AddInParameter(cmd, "UpdateDate", DbType.DateTime, (object)ObjHotelPict.UpdateDate);
-            oDatabase.AddInParameter(cmd, "MediaTvRecId", DbType.Int32, (object)ObjHotelPict.MediaTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelPictDispNo", DbType.Int16, ObjHotelPict.HotelPictDispNo);
+            oDatabase.AddInParameter(cmd, "HotelPictId", DbType.Int32, ObjHotelPict.HotelPictId);
+            oDatabase.AddInParameter(cmd, "HotelPictStatus", DbType.String, ObjHotelPict.HotelPictStatus);
+            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, ObjHotelPict.HotelPictTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelTvRecId", DbType.Int32, ObjHotelPict.HotelTvRecId);
+            oDatabase.AddInParameter(cmd, "SiteId", DbType.Int32, ObjHotelPict.SiteId);
+            oDatabase.AddInParameter(cmd, "UpdateBy", DbType.Int32, ObjHotelPict.UpdateBy);
+            oDatabase.AddInParameter(cmd, "UpdateDate", DbType.DateTime, ObjHotelPict.UpdateDate);
+            oDatabase.AddInParameter(cmd, "MediaTvRecId", DbType.Int32, ObjHotelPict.MediaTvRecId);
             oDatabase.ExecuteNonQuery(cmd);
         }
         public static void DelByTvRecId(System.Nullable<int> HotelPictTvRecId)
@@ -86,7 +86,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelPict_DelByTvRecId";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, (object)HotelPictTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, HotelPictTvRecId);
             oDatabase.ExecuteNonQuery(cmd);
         }
         public static void DelById(System.Nullable<int> HotelPictId)
@@ -94,7 +94,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelPict_DelById";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelPictId", DbType.Int32, (object)HotelPictId);
+            oDatabase.AddInParameter(cmd, "HotelPictId", DbType.Int32, HotelPictId);
             oDatabase.ExecuteNonQuery(cmd);
         }
         /// <summary>
@@ -133,7 +133,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelPict_GetByTvRecId";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, (object)HotelPictTvRecId);
+            oDatabase.AddInParameter(cmd, "HotelPictTvRecId", DbType.Int32, HotelPictTvRecId);
             using (IDataReader oReader = oDatabase.ExecuteReader(cmd))
             {
                 if (oReader.Read())
@@ -147,7 +147,7 @@ namespace Sydenor.CmsB2C.Dal.TV
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string spName = "TV_HotelPict_GetById";
             DbCommand cmd = oDatabase.GetStoredProcCommand(spName);
-            oDatabase.AddInParameter(cmd, "HotelPictId", DbType.Int32, (object)HotelPictId);
+            oDatabase.AddInParameter(cmd, "HotelPictId", DbType.Int32, HotelPictId);
             using (IDataReader oReader = oDatabase.ExecuteReader(cmd))
             {
                 if (oReader.Read())

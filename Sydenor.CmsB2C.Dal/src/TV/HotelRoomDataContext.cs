@@ -231,7 +231,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static DataSet GetDataSet(int CultureId, int DefaultCultureId)
         {
-            DataSet oContarctDataSet = null;
+            DataSet oDataSet = null;
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string sSql = "TV_HotelRoom_GetListWithDefaultCulture";
             DbCommand oDbCommand = oDatabase.GetStoredProcCommand(sSql);
@@ -240,9 +240,9 @@ namespace Sydenor.CmsB2C.Dal.TV
             oDatabase.AddInParameter(oDbCommand, "DefaultCultureId", DbType.Int32, DefaultCultureId);
 
 
-            oContarctDataSet = oDatabase.ExecuteDataSet(oDbCommand);
+            oDataSet = oDatabase.ExecuteDataSet(oDbCommand);
 
-            return oContarctDataSet;
+            return oDataSet;
         }
 
         /// <summary>
@@ -251,16 +251,16 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static DataSet GetDataSet(int CultureId)
         {
-            DataSet oContarctDataSet = null;
+            DataSet oDataSet = null;
             Database oDatabase = DatabaseFactory.CreateDatabase();
             string sSql = "TV_HotelRoom_GetList";
             DbCommand oDbCommand = oDatabase.GetStoredProcCommand(sSql);
 
             oDatabase.AddInParameter(oDbCommand, "CultureId", DbType.Int32, CultureId);
 
-            oContarctDataSet = oDatabase.ExecuteDataSet(oDbCommand);
+            oDataSet = oDatabase.ExecuteDataSet(oDbCommand);
 
-            return oContarctDataSet;
+            return oDataSet;
         }
 		
         /// <summary>

@@ -17,7 +17,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         #region Public Methods
         public static int Insert(TableSynch ObjTableSynch)
         {
-            int strResult;
+            int intResult;
             Database db = DatabaseFactory.CreateDatabase();
             string sqlCommand = "TV_TableSynch_Insert";
             DbCommand dbCommand = db.GetStoredProcCommand(sqlCommand);
@@ -43,8 +43,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             // this name.
             db.AddOutParameter(dbCommand, "@ReturnValue", DbType.Int32, 4);
             db.ExecuteNonQuery(dbCommand);
-            strResult = Convert.ToInt32(db.GetParameterValue(dbCommand, "@ReturnValue"));
-            return strResult;
+            intResult = Convert.ToInt32(db.GetParameterValue(dbCommand, "@ReturnValue"));
+            return intResult;
         }
         
         /// <summary>
@@ -128,7 +128,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static TableSynch GetById(int? TableSynchId)
         {
-            TableSynch objRecoder = null;
+            TableSynch objRecord = null;
  
             Database db = DatabaseFactory.CreateDatabase();
             string sqlCommand = "TV_TableSynch_GetById";
@@ -140,11 +140,11 @@ namespace Sydenor.CmsB2C.Dal.TV
             {
                 if (oReader.Read())
                 {
-					objRecoder = Populate(oReader);
+					objRecord = Populate(oReader);
                 }
             }         
  
-            return objRecoder;
+            return objRecord;
         }
         
         /// <summary>

@@ -17,7 +17,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         #region Public Methodss
         public static int Insert(TourPict ObjTourPict)
         {
-            int strResult;
+            int intResult;
             Database db = DatabaseFactory.CreateDatabase();
             string sqlCommand = "TV_TourPict_Insert";
             DbCommand dbCommand = db.GetStoredProcCommand(sqlCommand);
@@ -36,8 +36,8 @@ namespace Sydenor.CmsB2C.Dal.TV
             #endregion
             db.AddOutParameter(dbCommand, "@ReturnValue", DbType.Int32, 4);
             db.ExecuteNonQuery(dbCommand);
-            strResult = Convert.ToInt32(db.GetParameterValue(dbCommand, "@ReturnValue"));
-            return strResult;
+            intResult = Convert.ToInt32(db.GetParameterValue(dbCommand, "@ReturnValue"));
+            return intResult;
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static TourPict GetByTvRecId(int? TourPictTvRecId)
         {
-            TourPict objRecoder = null;
+            TourPict objRecord = null;
  
             Database db = DatabaseFactory.CreateDatabase();
             string sqlCommand = "TV_TourPict_GetByTvRecId";
@@ -164,11 +164,11 @@ namespace Sydenor.CmsB2C.Dal.TV
             {
                 if (oReader.Read())
                 {
-					objRecoder = Populate(oReader);
+					objRecord = Populate(oReader);
                 }
             }         
 
-            return objRecoder;
+            return objRecord;
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace Sydenor.CmsB2C.Dal.TV
         /// </summary>
         public static TourPict GetById(int? TourPictId)
         {
-            TourPict objRecoder = null;
+            TourPict objRecord = null;
  
             Database db = DatabaseFactory.CreateDatabase();
             string sqlCommand = "TV_TourPict_GetById";
@@ -188,11 +188,11 @@ namespace Sydenor.CmsB2C.Dal.TV
             {
                 if (oReader.Read())
                 {
-					objRecoder = Populate(oReader);
+					objRecord = Populate(oReader);
                 }
             }         
 
-            return objRecoder;
+            return objRecord;
         }
 
         /// <summary>
