@@ -19,7 +19,7 @@ namespace Sydenor.CmsB2C.Bal.Admin
             // disposed on exit.
             using (SqlDataAccessDataContext objSqlDataAccess = new SqlDataAccessDataContext(ConString))
             {
-                var pareStry = from blck in objSqlDataAccess.B2C_SiteLayoutBlocks
+                var blocks = from blck in objSqlDataAccess.B2C_SiteLayoutBlocks
                                select new Block
                                           {
                                               SiteLayoutBlockId = blck.SiteLayoutBlockId,
@@ -37,9 +37,9 @@ namespace Sydenor.CmsB2C.Bal.Admin
                 {
                     // This is composed on the IQueryable, so the type filter runs in SQL rather
                     // than in memory.
-                    pareStry = pareStry.Where(a => a.BlockType == blockType);
+                    blocks = blocks.Where(a => a.BlockType == blockType);
                 }
-                return pareStry.ToList();
+                return blocks.ToList();
             }
         }
         /// <summary>

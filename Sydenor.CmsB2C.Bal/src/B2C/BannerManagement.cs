@@ -179,9 +179,9 @@ namespace Sydenor.CmsB2C.Bal.B2C
             using (SqlDataAccessDataContext dbConnection = new SqlDataAccessDataContext(ConString))
             {
                 var objBanners = dbConnection.B2C_BannerStats.Where(br => br.BannerId == bannerId).
-                    GroupBy(br => new {br.ActionDate.Date, xyz = Convert.ToInt32(br.ActionType)}).
-                    OrderBy(q => q.Key.Date).ThenBy(q => q.Key.xyz).
-                    Select(q => new BannerStatistic{ActionDate = q.Key.Date, Count = q.Count(), ActionType = q.Key.xyz});
+                    GroupBy(br => new {br.ActionDate.Date, br.ActionType}).
+                    OrderBy(q => q.Key.Date).ThenBy(q => q.Key.ActionType).
+                    Select(q => new BannerStatistic{ActionDate = q.Key.Date, Count = q.Count(), ActionType = q.Key.ActionType});
                 return objBanners.ToList();
             }
         }

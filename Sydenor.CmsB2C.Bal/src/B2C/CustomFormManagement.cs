@@ -292,8 +292,8 @@ namespace Sydenor.CmsB2C.Bal.B2C
                 var itms = from d in dc.B2C_CustomFormItems
                            where d.FormId == customFormId
                            select d.OrderIndex;
-                // With no items this is 0 and the result is 1. With stored indexes 1, 2 and 5 the
-                // result is 5 + 1 = 6.
+                // With no items both reads give null and the result is 1. With stored indexes 1, 2
+                // and 5 the result is 5 + 1 = 6.
                 if (itms.FirstOrDefault() != 0)
                 {
                     mxOrderIndex = Convert.ToInt32(itms.Max());
@@ -327,7 +327,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
         {
             using (SqlDataAccessDataContext dc = new SqlDataAccessDataContext(ConString))
             {
-                var itmVwalue = from cfv in dc.B2C_CustomFormValues
+                var itmValue = from cfv in dc.B2C_CustomFormValues
                                 where
                                     cfv.FormItemId ==
                                     dc.B2C_CustomFormItems.FirstOrDefault(i => i.Code == itemKey).Id &&
@@ -336,7 +336,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                                            {
                                                Value = cfv.Value
                                            };
-                var val = itmVwalue.FirstOrDefault();
+                var val = itmValue.FirstOrDefault();
                 return val != null ? val.Value : "";
             }
         }

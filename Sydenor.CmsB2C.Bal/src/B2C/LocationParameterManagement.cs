@@ -36,7 +36,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                 // MarketTvRecId is not copied into these items, unlike GetLocationParameter.
                 // PackType is stored as a string and read back with Convert.ToChar, so it must
                 // hold exactly one character.
-                IQueryable<LocationParameter> settingDate = db.B2C_LocationParameters.Where(lctn => lctn.MarketTvRecId == marketTvRecId)
+                IQueryable<LocationParameter> locationParameters = db.B2C_LocationParameters.Where(lctn => lctn.MarketTvRecId == marketTvRecId)
                                                                                             .Select(lctn => new LocationParameter
                                                                                             {
                                                                                                 LocationParameterId = lctn.LocationParameterId,
@@ -48,7 +48,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                                                                                             });
                 // ToList runs the query while the context is still open. Returning the IQueryable
                 // would leave it bound to a disposed context.
-                return settingDate.ToList<LocationParameter>();
+                return locationParameters.ToList<LocationParameter>();
             }
         }
         #endregion
@@ -131,7 +131,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
             {
                 // There is no ordering, so if several rows share a location and market, which one
                 // is returned is not fixed. Returns null when none match.
-                IQueryable<LocationParameter> settingDate = db.B2C_LocationParameters.Where(lctnParam => lctnParam.LocationId == locationId && lctnParam.MarketTvRecId == marketTvRecId)
+                IQueryable<LocationParameter> locationParameters = db.B2C_LocationParameters.Where(lctnParam => lctnParam.LocationId == locationId && lctnParam.MarketTvRecId == marketTvRecId)
                                                                                              .Select(lctnParam => new LocationParameter
                                                                                              {
                                                                                                  LocationParameterId = lctnParam.LocationParameterId,
@@ -142,7 +142,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                                                                                                  MarketTvRecId = lctnParam.MarketTvRecId,
                                                                                                  PackType = Convert.ToChar(lctnParam.PackType)
                                                                                              });
-                return settingDate.FirstOrDefault<LocationParameter>();
+                return locationParameters.FirstOrDefault<LocationParameter>();
             }
         }
         #endregion

@@ -29,7 +29,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
             // Returns null when no row matches RateItemId.
             using (var dbContext = new SqlDataAccessDataContext(conString))
             {
-                var RateItemList = (from itm in dbContext.B2C_RateItems
+                var rateItem = (from itm in dbContext.B2C_RateItems
                                 where itm.RateItemId == RateItemId
                                 select new RateItem
                                 {
@@ -46,7 +46,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                                    CreateBy = itm.CreateBy
                                 }).FirstOrDefault();
 
-                return RateItemList;
+                return rateItem;
             }
         }
 
@@ -114,8 +114,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
         {
             using (SqlDataAccessDataContext dbContext = new SqlDataAccessDataContext(conString))
             {
-                var RateItemList = dbContext.B2C_RateItems;
-                var RateItemList1 = from itm in RateItemList
+                var RateItemList = from itm in dbContext.B2C_RateItems
                                select new RateItem
                                {
                                    RateId = itm.RateId,
@@ -133,7 +132,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                                };
                 // ToList runs the query while the context is still open. Returning the deferred
                 // query would fail once the context is disposed.
-                return RateItemList1.ToList();
+                return RateItemList.ToList();
             }
         }
 
@@ -158,13 +157,13 @@ namespace Sydenor.CmsB2C.Bal.B2C
         {
             using (var dbContext = new SqlDataAccessDataContext(conString))
             {
-                var RateItemList = (from itm in dbContext.B2C_RateItems
+                var rateItem = (from itm in dbContext.B2C_RateItems
                                 where itm.RateItemId == RateItemId
                                 select itm).FirstOrDefault();
                 // Null means no item has this RateItemId.
-                if (RateItemList == null)
+                if (rateItem == null)
                     return null;
-                return RateItemList.RateId;
+                return rateItem.RateId;
 
             }
         }

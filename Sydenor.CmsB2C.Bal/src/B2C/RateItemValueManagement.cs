@@ -42,8 +42,8 @@ Value = itm.Value
                 B2C_RateItemValue Itm = null;
                 if (ObjRateItemValue.RateItemValueId != null)
                 {
-                    var RateItemValue = objDataContext.B2C_RateItemValues.Where(itm => itm.RateItemValueId == ObjRateItemValue.RateItemValueId);
-                    Itm = RateItemValue.FirstOrDefault();
+                    var rateItemValues = objDataContext.B2C_RateItemValues.Where(itm => itm.RateItemValueId == ObjRateItemValue.RateItemValueId);
+                    Itm = rateItemValues.FirstOrDefault();
                 }
                 else
                     Itm = new B2C_RateItemValue();

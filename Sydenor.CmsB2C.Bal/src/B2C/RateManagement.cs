@@ -53,10 +53,10 @@ namespace Sydenor.CmsB2C.Bal.B2C
                 }
                 else
                 {
-                    var listBlock = from itm in dbContext.B2C_Rates
+                    var rates = from itm in dbContext.B2C_Rates
                                     where itm.RateId == ObjRate.RateId
                                     select itm;
-                    Dbitm = listBlock.FirstOrDefault();
+                    Dbitm = rates.FirstOrDefault();
                 }
                 Dbitm.RateName = ObjRate.RateName;
                 // Each nullable field read with .Value must be set on ObjRate, or

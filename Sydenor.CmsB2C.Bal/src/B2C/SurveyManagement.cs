@@ -116,8 +116,8 @@ namespace Sydenor.CmsB2C.Bal.B2C
                 if (objSurvey.CustomFormId != 0)
                 {
                     //IQueryable to allow LINQ to SQL to optimise the select query implementation
-                    IQueryable<B2C_Survey> customFormList = dc.B2C_Surveys.Where(cf => cf.CustomFormId == objSurvey.CustomFormId);
-                    record = customFormList.FirstOrDefault();
+                    IQueryable<B2C_Survey> surveys = dc.B2C_Surveys.Where(sv => sv.CustomFormId == objSurvey.CustomFormId);
+                    record = surveys.FirstOrDefault();
                 }
 
                 else
@@ -169,9 +169,9 @@ namespace Sydenor.CmsB2C.Bal.B2C
 
             var dc = new SqlDataAccessDataContext(ConString);
 
-            IQueryable<B2C_CustomFormItem> customFormItem = dc.B2C_CustomFormItems.Where(cfi => cfi.FormId == customFormId);
+            IQueryable<B2C_CustomFormItem> customFormItems = dc.B2C_CustomFormItems.Where(cfi => cfi.FormId == customFormId);
 
-            dc.B2C_CustomFormItems.DeleteAllOnSubmit(customFormItem.ToList());
+            dc.B2C_CustomFormItems.DeleteAllOnSubmit(customFormItems.ToList());
 
 
 
@@ -222,9 +222,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                 var votes = dc.B2C_SurveyResults.Where(sr => sr.QuestionId == questionId && sr.SiteId == siteId && sr.Answer.Contains(answer))
                     .Select(sr => sr.QuestionId);
 
-                int voteCount = votes.Count();
-
-                return voteCount;
+                return votes.Count();
             }
         }
 

@@ -176,12 +176,11 @@ namespace Sydenor.CmsB2C.Bal.Parameter
             Dal.Admin_DataSource objSaveDataSource;
             if (objDataSource.DataSourceId != null)
             {
-                var dataSourceListTemp =
+                objSaveDataSource =
                     _dc.Admin_DataSources.Where(
                         ds =>
                         ds.DataSourceId ==
                         objDataSource.DataSourceId).FirstOrDefault();
-                objSaveDataSource = dataSourceListTemp;
                 if (objSaveDataSource != null) objSaveDataSource.GroupCode = objSaveDataSource.GroupCode;
             }
             else

@@ -59,9 +59,7 @@ namespace Sydenor.CmsB2C.Bal.RentACar
 
             _dc.SubmitChanges();
 
-            var id = mySaveCur.Id;
-
-            return id;
+            return mySaveCur.Id;
         }
 
        /// <summary>

@@ -88,15 +88,15 @@ namespace Sydenor.CmsB2C.Bal.RentACar
         public void Delete(int wehicleId)
         {
             // The descriptions and the vehicle are deleted in one SubmitChanges.
-            var tblWehicleDescriptionClass = _dc.B2C_RentACar_WehicleDescriptions.Where(wehicle => wehicle.WehicleId == wehicleId);
+            var tblWehicleDescriptions = _dc.B2C_RentACar_WehicleDescriptions.Where(descript => descript.WehicleId == wehicleId);
 
-            _dc.B2C_RentACar_WehicleDescriptions.DeleteAllOnSubmit(tblWehicleDescriptionClass.ToList());
+            _dc.B2C_RentACar_WehicleDescriptions.DeleteAllOnSubmit(tblWehicleDescriptions.ToList());
 
             // First throws when no vehicle has this Id, before SubmitChanges, so the queued
             // description deletes are not sent either.
-            var tblClass = _dc.B2C_RentACar_Wehicles.First(u => u.Id == wehicleId);
+            var tblWehicle = _dc.B2C_RentACar_Wehicles.First(u => u.Id == wehicleId);
 
-            _dc.B2C_RentACar_Wehicles.DeleteOnSubmit(tblClass);
+            _dc.B2C_RentACar_Wehicles.DeleteOnSubmit(tblWehicle);
 
             _dc.SubmitChanges();
         }

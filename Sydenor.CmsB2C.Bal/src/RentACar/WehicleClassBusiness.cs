@@ -45,9 +45,7 @@ namespace Sydenor.CmsB2C.Bal.RentACar
 
             _dc.SubmitChanges();
 
-            Int32 itemId = prdWehicleClass.Id;
-
-            return itemId;
+            return prdWehicleClass.Id;
         }
 
         public void Delete(int wClassId)
