@@ -130,7 +130,7 @@ namespace Sydenor.Tests
             int site = Key(), en = Key(), de = Key();
             string key = Code("k");
             int a = HtmlContentManager.Insert(NewContent(site, en, "Alpha " + key, Code("a"), "<p>alpha</p>"));
-            HtmlContentManager.InsertRes(a, de, "<p>alpha</p>", "k", "s", "Alpha DE", Code("ade"));
+            HtmlContentManager.InsertRes(a, de, "<p>alpha</p>", null, "s", "Alpha DE", Code("ade"));
             int b = HtmlContentManager.Insert(NewContent(site, en, "Beta", key + "-beta", "<p>beta</p>"));
             HtmlContent third = NewContent(site, en, "Gamma", Code("c"), "<p>" + key + "</p>");
             third.HtmlContentSummary = "about " + key;
@@ -149,7 +149,7 @@ namespace Sydenor.Tests
 
             Assert.Equal(new[] { bEn, cEn }, Search("0", "1", key, "", 50, 1));
             Assert.Equal(new[] { aDe, bEn, cEn }, mine(Search("1", "2", key, "", int.MaxValue / 2, 1)));
-            // Excluding over all fields drops a row that holds the key in any one of them.
+            // Excluding over all fields drops a row that holds the key in any one of them; aDe's empty keywords hold none.
             Assert.Equal(new[] { aDe }, mine(Search("0", "2", key, "", int.MaxValue / 2, 1)));
 
             Assert.Equal(new[] { bEn, cEn }, Search("0", "0", key, de.ToString(), 50, 1));

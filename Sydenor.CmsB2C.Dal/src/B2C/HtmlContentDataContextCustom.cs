@@ -47,7 +47,8 @@ namespace Sydenor.CmsB2C.Dal.B2C
             {
                 // The always-false seed lets each field clause begin with " or ". If searchField
                 // matches none of "0" to "5", the group stays (1=2) and no row passes, or every
-                // row under operator "2".
+                // row under operator "2", which lists a row only when the group is not true: an
+                // empty column, whose like is unknown, counts as no match.
                 searchCondition += " ( (1=2)  ";
 
                 // Field "0" ORs every column together. "1" to "5" each pick a single column.
@@ -68,7 +69,7 @@ namespace Sydenor.CmsB2C.Dal.B2C
                 }
                 searchCondition += ")";
                 if (searchOperator == "2")
-                    searchCondition = " not " + searchCondition;
+                    searchCondition = " (case when " + searchCondition + " then 1 else 0 end) = 0";
 
             }
             // This keeps only content with no _Res row in that culture. Combined with a text
