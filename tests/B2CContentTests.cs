@@ -238,7 +238,7 @@ namespace Sydenor.Tests
             Assert.Equal("home.png", MenuItemManager.GetById(root, de).ImagePath);
             Assert.Null(MenuItemManager.GetById(hotels, de));
             Assert.Equal(root, MenuItemManagerCustom.GetMenuItemIdByUrl(home + "-de"));
-            Assert.Throws<NullReferenceException>(() => MenuItemManagerCustom.GetMenuItemIdByUrl(Code("/none")));
+            Assert.Equal(0, MenuItemManagerCustom.GetMenuItemIdByUrl(Code("/none")));
 
             MenuItem hotelsDe = NewItem(menu, root, 3, de, "Hotels DE", Code("/hde"));
             hotelsDe.MenuItemId = hotels;

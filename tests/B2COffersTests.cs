@@ -186,6 +186,9 @@ namespace Sydenor.Tests
             item.OrderIndex = 9;
             CustomFormManagement.SaveItem(item, formId);
             Assert.Equal("Renamed", CustomFormManagement.GetFormItem(item.Id).Name);
+            // An item loaded alone saves back in place.
+            CustomFormManagement.SaveItem(CustomFormManagement.GetFormItem(item.Id), formId);
+            Assert.Equal(2, CustomFormManagement.GetItems(formId).Count);
             Assert.Equal(item.Id, CustomFormManagement.GetItems(formId).Last().Id);
 
             // One value per item and site: a second save overwrites it.
@@ -307,6 +310,13 @@ namespace Sydenor.Tests
             german.Image = "de2.jpg";
             Assert.Equal(de, RotatorManagement.SaveRotatorMedia(german));
             Assert.Equal("de2.jpg", RotatorManagement.GetRotatorMedia(rotator, market, 2, null).Image);
+            // A culture edited from the default culture's row gets a row of its own.
+            Rotator french = RotatorManagement.GetRotatorMedia(rotator, market, 3, 1);
+            french.CultureId = 3;
+            french.Image = "fr.jpg";
+            RotatorManagement.SaveRotatorMedia(french);
+            Assert.Equal("fr.jpg", RotatorManagement.GetRotatorMedia(rotator, market, 3, null).Image);
+            Assert.Equal("en.jpg", RotatorManagement.GetRotatorMedia(rotator, market, 1, null).Image);
 
             // One delete removes the rows of every culture.
             RotatorManagement.DeleteRotator(rotator, market);

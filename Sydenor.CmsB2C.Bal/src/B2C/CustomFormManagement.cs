@@ -48,6 +48,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                 var model = from cfi in itm
                             select new CustomFormItem
                                        {
+                                           Id = cfi.Id,
                                            FormId = cfi.FormId,
                                            Code = cfi.Code,
                                            Name = cfi.Name,

@@ -64,7 +64,8 @@ namespace Sydenor.CmsB2C.Bal.B2C
                 B2C_RotatorMedia objRotatorMedia = null;
 
                 // A nonzero Id means update. The existing row is looked up by market, rotator and
-                // culture, not by Id, so such a row must already exist.
+                // culture, not by Id; when none has them, as for a culture edited from the default
+                // culture's row, a new row is inserted.
                 if (objRotator.Id != 0)
                 {
                     var result = from rtrMedia in cont.B2C_RotatorMedias
@@ -72,7 +73,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
                                  select rtrMedia;
                     objRotatorMedia = result.FirstOrDefault();
                 }
-                else
+                if (objRotatorMedia == null)
                     objRotatorMedia = new B2C_RotatorMedia();
 
                 objRotatorMedia.Image = objRotator.Image;
@@ -85,7 +86,7 @@ namespace Sydenor.CmsB2C.Bal.B2C
 
                 // Only new rows need InsertOnSubmit; a row loaded above is tracked by the context
                 // and written by SubmitChanges.
-                if (objRotator.Id == 0)
+                if (objRotatorMedia.Id == 0)
                 {
                     cont.B2C_RotatorMedias.InsertOnSubmit(objRotatorMedia);
                 }

@@ -126,10 +126,9 @@ namespace Sydenor.CmsB2C.Dal.B2C
             string sSql = "B2C_Menu_GetMenuItemIdByUrl";
             DbCommand dbCommand = objDatabase.GetStoredProcCommand(sSql);
             objDatabase.AddInParameter(dbCommand, "url", DbType.String, url);
-            // ExecuteScalar reads the first column of the first row. With no rows it returns null
-            // and ToString throws, and a DBNull or non-numeric value makes int.Parse throw. No
-            // sentinel such as 0 is ever returned.
-            return int.Parse(objDatabase.ExecuteScalar(dbCommand).ToString());
+            // ExecuteScalar reads the first column of the first row. With no rows it returns null,
+            // which converts to 0: 0 means no menu item has the URL.
+            return Convert.ToInt32(objDatabase.ExecuteScalar(dbCommand));
         }
 
     }
